@@ -10,13 +10,6 @@ namespace zigbee3._0_setting
     {
 
         //更新控件的值
-        public UpdateTxt updateTxt4;
-        public UpdateTxt updateTxt5;
-        public UpdateTxt updateTxt6;
-        public UpdateTxt updateTxt7;
-        public UpdateTxt updateTxt8;
-        public UpdateBar updateBar;
-        public UpdateBar updateBar2;
 
         /// <summary>
         /// Each message sits between CRLF pairs, so it is set apart by blank lines. Scrolling after

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Media;
 
-using Cultures;
-using Cultures.Friendly;
 using System.Security;
 
 namespace zigbee3._0_setting

@@ -133,6 +133,57 @@ namespace zigbee3._0_setting
 
         }
 
+        private void communication_btn_Click(object sender, EventArgs e)
+        {
+            // Communication mode: data goes to the module as it is, and the remote handlers act.
+            TransStatusFlag = 1;
+            ConfigStatusFlag = 0;
+            read_para_btn.Enabled = true;
+            preset_btn.Enabled = true;
+            restart_btn.Enabled = true;
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            tabcontrol1_flag = (byte)(tabControl1.SelectedIndex + 1);
+        }
+
+        private void read_para_btn_Click(object sender, EventArgs e)
+        {
+            if (tabcontrol1_flag == 1 || tabcontrol1_flag == 2)
+            {
+                Read_thread.Abort();
+                Read_thread = new Thread(new ThreadStart(ReadParameter));
+                Read_thread.Start();
+            }
+            else if (tabcontrol1_flag == 3)
+            {
+                Read_thread2.Abort();
+                Read_thread2 = new Thread(new ThreadStart(ReadFuncParameter));
+                Read_thread2.Start();
+            }
+            else if (tabcontrol1_flag == 4)
+            {
+                Read_thread3.Abort();
+                Read_thread3 = new Thread(new ThreadStart(ReadFuncParameter2));
+                Read_thread3.Start();
+            }
+            else if (tabcontrol1_flag == 5)
+            {
+                Read_thread4.Abort();
+                Read_thread4 = new Thread(new ThreadStart(ReadParameter2));
+                Read_thread4.Start();
+            }
+        }
+
+        private void write_para_btn_Click(object sender, EventArgs e)
+        {
+            if (tabcontrol1_flag == 3)
+            {
+                write_func_para();
+            }
+        }
+
         //============================================================================================
         //通用相关函数
         private void ReceiveData(object sender, EventArgs e)
@@ -372,6 +423,73 @@ namespace zigbee3._0_setting
         }
 
 
+
+        //获取功能参数
+        private void ReadFuncParameter()
+        {
+            SystemSendFlag = true;
+            ReadFuncParameterDone = false;
+            // The local twin of ReadFuncParameter2, without the two ID bytes: four GPIO reads
+            // (0x20), five PWM reads (0x21, 8-byte replies) and five ADC reads (0x22). The payload
+            // of each reply, from byte 3 on, goes into Buff4 in that order.
+            byte[] Groups = { 0x20, 0x20, 0x20, 0x20, 0x21, 0x21, 0x21, 0x21, 0x21, 0x22, 0x22, 0x22, 0x22, 0x22 };
+            byte[] Indexes = { 0, 1, 2, 3, 0, 1, 2, 3, 4, 0, 1, 2, 3, 4 };
+            byte[] Send_Data_test = { 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff };
+            string[] str1 = { "Module No response！！！", "模块无响应！！！" };
+            string[] str2 = { "Read Param Success！！！", "读取参数成功！！！" };
+            string[] str3 = { "Read Param Failed！！！", "读取参数失败！！！" };
+            int pos = 0;
+            for (int k = 0; k < Groups.Length; k++)
+            {
+                byte[] Send_Data = { 0xfe, (byte)(Groups[k] == 0x21 ? 0x06 : 0x03), Groups[k], Indexes[k], 0xff };
+                byte[] Buff = new byte[Groups[k] == 0x21 ? 8 : 5];
+                if (Modules.DevTypeR == 0x04)
+                {
+                    if (ParaFlag == 0)
+                    {
+                        Tb_Ui_byte(Send_Data_test);
+                    }
+                    Discard_data();
+                    Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                    Delay_mS(100);
+                }
+                Discard_data();
+                Write_data(Send_Data, (byte)Send_Data.Length);
+                if (ParaFlag == 0)
+                {
+                    Tb_Ui_byte(Send_Data);
+                }
+                if (!Wait_timeout((byte)Buff.Length))
+                {
+                    MessageBox.Show(str1[Modules.LanguageFlag]);
+                    SystemSendFlag = false;
+                    return;
+                }
+                Read_data(ref Buff, (byte)Buff.Length);
+                if (Buff[0] != 0xfb)
+                {
+                    Tb_Ui(str3[Modules.LanguageFlag]);
+                    SystemSendFlag = false;
+                    return;
+                }
+                if (ParaFlag == 0)
+                {
+                    Tb_Ui_byte(Buff);
+                }
+                Array.Copy(Buff, 3, Buff4, pos, Buff.Length - 3);
+                pos += Buff.Length - 3;
+                Bar_UiRefresh(5 * (k + 1));
+                Delay_mS(50);
+            }
+            Tb_Ui(str2[Modules.LanguageFlag]);
+            if (ParaFlag == 0)
+            {
+                Tb_Ui_byte(Buff4);
+            }
+            ReadFuncParameterDone = true;
+            SystemSendFlag = false;
+            this.Invoke(new UI_DispDelegate2(UI_ValueUpdate2));
+        }
 
         //获取功能参数2
         private void ReadFuncParameter2()

@@ -306,6 +306,15 @@ namespace zigbee3._0_setting
             SystemSendFlag = false;
         }
 
+        /// <summary>
+        /// The position of the chosen item. The box holds the list of the shown language, and both
+        /// lists keep the same order, so the position is right in either language.
+        /// </summary>
+        private int ComboBoxValueGet(ComboBox box, string[] list)
+        {
+            return box.SelectedIndex;
+        }
+
         //set the second GPIOs
         void io1_comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -412,7 +421,7 @@ namespace zigbee3._0_setting
             Modules.WirelessConfigID_HA = (byte)(((UInt16)wireless_config_id_UpDown.Value >> 8) & 0xFF);
             Modules.WirelessConfigID_LA = (byte)((UInt16)wireless_config_id_UpDown.Value & 0xFF);
             string[] string1 = { "Module No response！！！", "模块无响应！！！" };
-            string[] string2 = { "Configured GPIO1 successfully！！！", "保存读取ID成功！！！" };
+            string[] string2 = { "Save the read ID successfully！！！", "保存读取ID成功！！！" };
             string[] string3 = { "Failed to configure GPIO1！！！", "保存无线配置ID失败！！！" };
             Tb_Ui(string2[(int)Modules.LanguageFlag]);
         }

@@ -529,9 +529,10 @@ namespace zigbee3._0_setting
             // DevType2 is updated before sending, so the reply wait below already uses the newly
             // chosen type. A combo value of 0 gives type byte 1.
             Modules.DevType2 = (byte)(ComboBoxValueGet(node_type_comboBox2, Modules.node_type_enum_CH) + 1);
-            // This frame is addressed with WirelessConfigID_H and WirelessConfigID_L. Length 0x01
-            // covers the single type byte after command 0x01.
-            byte[] tb2 = { Modules.WirelessConfigID_H, Modules.WirelessConfigID_L, 0xfd, 0x01, 0x01, Modules.DevType2, 0xff };
+            // Like every remote frame, this one is addressed with the saved target
+            // WirelessConfigID_HA and WirelessConfigID_LA. Length 0x01 covers the single type
+            // byte after command 0x01.
+            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xfd, 0x01, 0x01, Modules.DevType2, 0xff };
             byte[] rb2 = new byte[2];
             String[] tip1 = { "Module No response！！！", "模块无响应！！！" };
             String[] tip2 = { "Configuring the device type successfully！！！", "远程配置设备类型成功！！！" };

@@ -128,6 +128,14 @@ namespace zigbee3._0_setting
         public void uart_init()
         {
             serial_handler.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(serial_handler_DataReceived);
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                // Mono never raises DataReceived, so the waiting bytes are polled for instead.
+                System.Windows.Forms.Timer poll_timer = new System.Windows.Forms.Timer();
+                poll_timer.Interval = 5;
+                poll_timer.Tick += (s, e) => { if (serial_handler.IsOpen && serial_handler.BytesToRead > 0) serial_handler_DataReceived(serial_handler, null); };
+                poll_timer.Enabled = true;
+            }
             //预设串口属性
 
             serial_handler.BaudRate = 9600;
