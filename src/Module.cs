@@ -65,7 +65,7 @@ namespace zigbee3._0_setting
         public string[] restart_btn_Text = { "Restart", "重启模块" };
         public string[] trans_para_tabpage_Text = { "Network parameters", "网络参数" };
         public string[] trans_para_tabpage_Text2 = { "Remote network parameters", "远程网络参数" };
-        public string[] net_tabpage_Text = { "Network & data", "组网与数据" };
+        public string[] net_tabpage_Text = { "Network and data", "组网与数据" };
         public string[] func_tabpage_Text = { "Function parameters", "功能参数" };
         public string[] func_tabpage_Text2 = { "Remote function parameters", "远程功能参数" };
         public string[] net_para_groupbox_Text = { "Network settings", "网络设置" };
