@@ -1330,7 +1330,6 @@ namespace zigbee3._0_setting
             this.send_Box.Name = "send_Box";
             this.send_Box.Size = new System.Drawing.Size(560, 110);
             this.send_Box.TabIndex = 0;
-            this.send_Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.send_textBox_KeyPress);
             // 
             // send_btn
             // 
