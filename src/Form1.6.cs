@@ -636,8 +636,8 @@ namespace zigbee3._0_setting
 
          /// <summary>
          /// Waits the given number of milliseconds on the calling thread by polling
-         /// Environment.TickCount. The thread stays busy for the whole interval instead of
-         /// sleeping.
+         /// Environment.TickCount. The window's thread stays busy for the whole interval instead
+         /// of sleeping.
          /// </summary>
          public static void Delay_mS(int milliSecond)
          {
@@ -645,10 +645,13 @@ namespace zigbee3._0_setting
 
             while (Math.Abs(System.Environment.TickCount - start) < milliSecond)
             {
-               // DoEvents keeps the form painting during the wait. It also lets other queued UI
-               // events run here, such as another click on a button whose handler is still inside
-               // its own delay.
-               System.Windows.Forms.Application.DoEvents(); //不消耗内存
+               // On the window's thread DoEvents keeps the form painting during the wait. It also
+               // lets other queued UI events run here, such as another click on a button whose
+               // handler is still inside its own delay. Another thread sleeps (see Wait_tick).
+               if (System.Threading.Thread.CurrentThread == window_thread)
+                  System.Windows.Forms.Application.DoEvents(); //不消耗内存
+               else
+                  System.Threading.Thread.Sleep(1);
             }
          }
 

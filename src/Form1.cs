@@ -26,6 +26,7 @@ namespace zigbee3._0_setting
 
         private ushort timer_counter = 0;
         public bool Listening = false;
+        private static Thread window_thread;//窗口线程，只有它处理窗口消息
 
         private RingBuf RX_fifo = new RingBuf(256);
         private RingBuf TX_fifo = new RingBuf(256);
@@ -75,6 +76,7 @@ namespace zigbee3._0_setting
         #region ///初始化
         public Form1()
         {
+            window_thread = Thread.CurrentThread;
             InitializeComponent();
             UI_Init();
             uart_init();
@@ -269,9 +271,10 @@ namespace zigbee3._0_setting
 
             timer.Enabled = true;
             timer_counter = 0;
+            int start = Environment.TickCount;
             while (timer_counter < 5)
             {
-                Application.DoEvents();
+                Wait_tick(start);
                 if (Data_to_read() >= Bytes_to_read)
                 {
 
@@ -288,9 +291,10 @@ namespace zigbee3._0_setting
 
             timer.Enabled = true;
             timer_counter = 0;
+            int start = Environment.TickCount;
             while (timer_counter < wait_time)
             {
-                Application.DoEvents();
+                Wait_tick(start);
                 if (Data_to_read() >= Bytes_to_read)
                 {
 
@@ -300,6 +304,21 @@ namespace zigbee3._0_setting
             }
             timer.Enabled = false;
             return false;
+        }
+
+        // On the window's thread a wait pumps its events. Under Mono one X connection serves every
+        // thread, so another thread that pumped could take the window's own events and both would
+        // wait for good: it sleeps, and counts the 100 ms ticks itself, as the timer ticks only
+        // on a thread that pumps.
+        private void Wait_tick(int start)
+        {
+            if (Thread.CurrentThread == window_thread)
+            {
+                Application.DoEvents();
+                return;
+            }
+            Thread.Sleep(1);
+            timer_counter = (ushort)((Environment.TickCount - start) / timer.Interval);
         }
 
         private void serial_handler_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)

@@ -8,4 +8,5 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! [ -e /u
 fi
 gcc -shared -fPIC -o stubs/ptyshim.so stubs/ptyshim.c -ldl
 dotnet build tests -c Release -nologo -v q
-LD_PRELOAD="$PWD/stubs/ptyshim.so" xvfb-run -a mono tests/bin/Release/net48/xunit.console.exe tests/bin/Release/net48/Zigbee.Tests.dll
+# A window that stops answering would stall the run: it ends, red, after five minutes.
+LD_PRELOAD="$PWD/stubs/ptyshim.so" timeout -k 10 300 xvfb-run -a mono tests/bin/Release/net48/xunit.console.exe tests/bin/Release/net48/Zigbee.Tests.dll
