@@ -233,7 +233,15 @@ namespace zigbee3._0_setting
             Delay_mS(100);
             pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
             //打开E180模块主页面超链接
-            Process.Start("http://www.fenrenia.com");
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                // Mono 6 no longer hands an address to the desktop's opener, so xdg-open gets it.
+                Process.Start("xdg-open", "http://www.fenrenia.com");
+            }
+            else
+            {
+                Process.Start("http://www.fenrenia.com");
+            }
         }
         void auto_read_textBox_Click(object sender, EventArgs e)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -467,13 +468,19 @@ namespace Zigbee.Tests
         [Fact]
         public void Job18_LogoOpensTheMakersPage()
         {
+            // A stand-in browser: xdg-open runs the command that BROWSER names with the address.
+            string dir = Path.Combine(Path.GetTempPath(), "zigbee-browser");
+            string opened = Path.Combine(dir, "opened");
+            Directory.CreateDirectory(dir);
+            File.Delete(opened);
+            File.WriteAllText(Path.Combine(dir, "browser"), "echo \"$1\" > " + opened + "\n");
+            Environment.SetEnvironmentVariable("BROWSER", "sh " + Path.Combine(dir, "browser"));
             using (Harness h = new Harness(false))
             {
-                // No browser here: the click reaches Process.Start, which finds nothing to open the page with.
-                Exception e = Record.Exception(() => h.Click("pictureBox1"));
-                Assert.NotNull(e);
-                Assert.IsType<System.ComponentModel.Win32Exception>(e.InnerException);
-                Assert.Contains("pictureBox1_Click", e.InnerException.StackTrace);
+                h.Click("pictureBox1");
+                h.Until(() => File.Exists(opened) && File.ReadAllText(opened) != "", "the browser");
+                Assert.Equal("http://www.fenrenia.com", File.ReadAllText(opened).Trim());
+                Assert.True(h.Form.Visible);
             }
         }
     }
