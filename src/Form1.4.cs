@@ -80,11 +80,11 @@ namespace zigbee3._0_setting
             // adc1
             for (int i = 0; i < 3301; i++)
             {
-                if (i < (Buff5[33] << 8 | Buff5[34])) adc1_aGauge2.Value = i;
-                if (i < (Buff5[35] << 8 | Buff5[36])) adc2_aGauge2.Value = i;
-                if (i < (Buff5[37] << 8 | Buff5[38])) adc3_aGauge2.Value = i;
-                if (i < (Buff5[39] << 8 | Buff5[40])) adc4_aGauge2.Value = i;
-                if (i < (Buff5[41] << 8 | Buff5[42])) adc5_aGauge2.Value = i;
+                if (i <= (Buff5[33] << 8 | Buff5[34])) adc1_aGauge2.Value = i;
+                if (i <= (Buff5[35] << 8 | Buff5[36])) adc2_aGauge2.Value = i;
+                if (i <= (Buff5[37] << 8 | Buff5[38])) adc3_aGauge2.Value = i;
+                if (i <= (Buff5[39] << 8 | Buff5[40])) adc4_aGauge2.Value = i;
+                if (i <= (Buff5[41] << 8 | Buff5[42])) adc5_aGauge2.Value = i;
                 if (i % 200 == 0)
                 {
                     // The progress bar is refreshed on every 200th step, 17 times in all: i = 0

@@ -128,6 +128,7 @@ namespace Zigbee.Tests
                 h.Click("read_para_btn");
                 h.WaitRead("Read_thread3");
                 Assert.Equal("100", h.Text("adc1_value_label2"));
+                Assert.Equal(100f, h.Get<AGaugeApp.AGauge>("adc1_aGauge2").Value);
                 Assert.Equal("500", h.Text("adc5_value_label2"));
                 Assert.Equal(2500, h.Get<NumericUpDown>("pwm1_period_UpDown2").Value);
                 h.Tab(5);
