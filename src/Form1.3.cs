@@ -361,14 +361,13 @@ namespace zigbee3._0_setting
         /// </summary>
         private void UI_ValueUpdate2()
         {
-            SystemSendFlag = true;//避免已经通信
-
             // Nothing is touched until a function parameter read has completed, so the controls
             // never show a partly filled Buff4.
             if (ReadFuncParameterDone == false)
             {
                 return;
             }
+            SystemSendFlag = true;//避免已经通信
 
             // Each raw byte is used directly as a list position. It must be below the item count
             // that UI_Language_Update loaded, or SelectedIndex throws.

@@ -19,8 +19,8 @@ namespace zigbee3._0_setting
         /// </summary>
         private void UI_ValueUpdate3()
         {
-            SystemSendFlag = true;
             if (ReadFuncParameterDone2 == false) return;
+            SystemSendFlag = true;
 
             // Each byte is used directly as a list index. It must be below the list's item count,
             // or SelectedIndex throws.

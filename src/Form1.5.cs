@@ -621,6 +621,7 @@ namespace zigbee3._0_setting
                 else
                 {
                     Tb_Ui(str3[Modules.LanguageFlag]);
+                    SystemSendFlag = false;
                     return ;
                 }
 
@@ -663,6 +664,7 @@ namespace zigbee3._0_setting
                     else
                     {
                         Tb_Ui(str3[Modules.LanguageFlag]);
+                        SystemSendFlag = false;
                         return;
                     }
 
@@ -703,6 +705,7 @@ namespace zigbee3._0_setting
                         else
                         {
                             Tb_Ui(str3[Modules.LanguageFlag]);
+                            SystemSendFlag = false;
                             return;
                         }
 
@@ -767,6 +770,7 @@ namespace zigbee3._0_setting
                             else
                             {
                                 Tb_Ui(str3[Modules.LanguageFlag]);
+                                SystemSendFlag = false;
                                 return;
                             }
 
@@ -816,6 +820,7 @@ namespace zigbee3._0_setting
                                 else
                                 {
                                     Tb_Ui(str3[Modules.LanguageFlag]);
+                                    SystemSendFlag = false;
                                     return;
                                 }
 
@@ -873,6 +878,7 @@ namespace zigbee3._0_setting
                                     else
                                     {
                                         Tb_Ui(str3[Modules.LanguageFlag]);
+                                        SystemSendFlag = false;
                                         return;
                                     }
 
@@ -919,6 +925,7 @@ namespace zigbee3._0_setting
                                         else
                                         {
                                             Tb_Ui(str3[Modules.LanguageFlag]);
+                                            SystemSendFlag = false;
                                             return;
                                         }
 
@@ -965,6 +972,7 @@ namespace zigbee3._0_setting
                                             else
                                             {
                                                 Tb_Ui(str3[Modules.LanguageFlag]);
+                                                SystemSendFlag = false;
                                                 return;
                                             }
 
@@ -1007,6 +1015,7 @@ namespace zigbee3._0_setting
                                                 else
                                                 {
                                                     Tb_Ui(str3[Modules.LanguageFlag]);
+                                                    SystemSendFlag = false;
                                                     return;
                                                 }
 
@@ -1049,6 +1058,7 @@ namespace zigbee3._0_setting
                                                     else
                                                     {
                                                         Tb_Ui(str3[Modules.LanguageFlag]);
+                                                        SystemSendFlag = false;
                                                         return;
                                                     }
 
@@ -1091,6 +1101,7 @@ namespace zigbee3._0_setting
                                                         else
                                                         {
                                                             Tb_Ui(str3[Modules.LanguageFlag]);
+                                                            SystemSendFlag = false;
                                                             return;
                                                         }
 
@@ -1133,6 +1144,7 @@ namespace zigbee3._0_setting
                                                             else
                                                             {
                                                                 Tb_Ui(str3[Modules.LanguageFlag]);
+                                                                SystemSendFlag = false;
                                                                 return;
                                                             }
 
@@ -1175,6 +1187,7 @@ namespace zigbee3._0_setting
                                                                 else
                                                                 {
                                                                     Tb_Ui(str3[Modules.LanguageFlag]);
+                                                                    SystemSendFlag = false;
                                                                     return;
                                                                 }
 
@@ -1217,6 +1230,7 @@ namespace zigbee3._0_setting
                                                                     else
                                                                     {
                                                                         Tb_Ui(str3[Modules.LanguageFlag]);
+                                                                        SystemSendFlag = false;
                                                                         return;
                                                                     }
 
@@ -1254,6 +1268,8 @@ namespace zigbee3._0_setting
                     }
                 }
             }
+            // Also released after a reply that never came, which shows only its message box.
+            SystemSendFlag = false;
         }
     }//end3 Form1
 }//end2 namespace

@@ -687,6 +687,7 @@ namespace zigbee3._0_setting
             {
                // When the duty cycle exceeds the period, para_error runs and nothing is sent.
                // Equal values are allowed.
+               SystemSendFlag = false;
                para_error();
                return;
             }
@@ -727,6 +728,7 @@ namespace zigbee3._0_setting
                      // The no-response case is reported with a message box, unlike reply results,
                      // which go to the log. The method returns here.
                      MessageBox.Show(strs1_down[(int)Modules.LanguageFlag]);
+                     SystemSendFlag = false;
                      return;
                   }
                   else
@@ -793,6 +795,7 @@ namespace zigbee3._0_setting
             //占空比不能大于周期
             if ((UInt16)pwm2_dutycycle_UpDown.Value > (UInt16)pwm2_period_UpDown.Value)
             {
+               SystemSendFlag = false;
                para_error();
                return;
             }
@@ -824,6 +827,7 @@ namespace zigbee3._0_setting
                   if (i2_down == 0)//已经发送2次
                   {
                      MessageBox.Show(strs1_down[(int)Modules.LanguageFlag]);
+                     SystemSendFlag = false;
                      return;
                   }
                   else

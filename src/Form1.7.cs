@@ -25,7 +25,8 @@ namespace zigbee3._0_setting
                 return;
             }
 
-            // Set before the frame is built. The reply branch clears it after its trailing delay.
+            // Set before the frame is built. The reply branch clears it after its trailing delay, and
+            // a refusal or a module that never answers clears it before returning.
             this.SystemSendFlag = true;
 
             byte pwm_status = 0;
@@ -50,6 +51,7 @@ namespace zigbee3._0_setting
             // A duty cycle equal to the period is accepted. Only a larger one is rejected.
             if ((ushort)this.pwm3_dutycycle_UpDown.Value > (ushort)this.pwm3_period_UpDown.Value)             //PWM配置错误
             {
+                SystemSendFlag = false;
                 para_error();
                 return;
             }
@@ -107,6 +109,7 @@ namespace zigbee3._0_setting
                     if (RetryTimes-- == 0)
                     {
                         MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                                 //模块无响应
+                        SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                                                //配置失败，清空发送缓冲区
@@ -171,6 +174,7 @@ namespace zigbee3._0_setting
 
             if ((ushort)this.pwm4_dutycycle_UpDown.Value > (ushort)this.pwm4_period_UpDown.Value)             //PWM配置错误
             {
+                SystemSendFlag = false;
                 para_error();
                 return;
             }
@@ -218,6 +222,7 @@ namespace zigbee3._0_setting
                     if (RetryTimes-- == 0)
                     {
                         MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                          //模块无响应
+                        SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                                         //配置失败，清空发送缓冲区
@@ -280,6 +285,7 @@ namespace zigbee3._0_setting
 
             if ((ushort)this.pwm5_dutycycle_UpDown.Value > (ushort)this.pwm5_period_UpDown.Value)       //PWM配置错误
             {
+                SystemSendFlag = false;
                 para_error();
                 return;
             }
@@ -327,6 +333,7 @@ namespace zigbee3._0_setting
                     if (RetryTimes-- == 0)
                     {
                         MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                           //模块无响应
+                        SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                          //配置失败，清空发送缓冲区
@@ -650,6 +657,7 @@ namespace zigbee3._0_setting
                     if (RetryTimes-- == 0)
                     {
                         MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                            //模块无响应
+                        SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                           //配置失败，清空发送缓冲区
@@ -743,6 +751,7 @@ namespace zigbee3._0_setting
                     if (RetryTimes-- == 0)
                     {
                         MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                                 //模块无响应
+                        SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                            //配置失败，清空发送缓冲区
@@ -834,6 +843,7 @@ namespace zigbee3._0_setting
                     if (RetryTimes-- == 0)
                     {
                         MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                                  //模块无响应
+                        SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                            //配置失败，清空发送缓冲区
@@ -925,6 +935,7 @@ namespace zigbee3._0_setting
                     if (RetryTimes-- == 0)
                     {
                         MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                                 //模块无响应
+                        SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                            //配置失败，清空发送缓冲区

@@ -713,6 +713,7 @@ namespace zigbee3._0_setting
             byte Dutycycle_LA = (byte)((UInt16)pwm1_dutycycle_UpDown2.Value & 0xFF);
             if ((UInt16)pwm1_dutycycle_UpDown2.Value > (UInt16)pwm1_period_UpDown2.Value)
             {
+                SystemSendFlag = false;
                 para_error();
                 return;
             }

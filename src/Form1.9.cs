@@ -45,6 +45,7 @@ namespace zigbee3._0_setting
             // A duty above the period is refused before anything is written to the port.
             if ((UInt16)pwm2_dutycycle_UpDown2.Value > (UInt16)pwm2_period_UpDown2.Value)
             {
+                SystemSendFlag = false;
                 para_error();
                 return;
             }
@@ -131,6 +132,7 @@ namespace zigbee3._0_setting
             byte tair_d1l = (byte)((UInt16)pwm3_dutycycle_UpDown2.Value & 0xFF);
             if ((UInt16)pwm3_dutycycle_UpDown2.Value > (UInt16)pwm3_period_UpDown2.Value)
             {
+                SystemSendFlag = false;
                 para_error();
                 return;
             }
@@ -206,6 +208,7 @@ namespace zigbee3._0_setting
             byte tair_d1l = (byte)((UInt16)pwm4_dutycycle_UpDown2.Value & 0xFF);
             if ((UInt16)pwm4_dutycycle_UpDown2.Value > (UInt16)pwm4_period_UpDown2.Value)
             {
+                SystemSendFlag = false;
                 para_error();
                 return;
             }
@@ -281,6 +284,7 @@ namespace zigbee3._0_setting
             byte tair_d1l = (byte)((UInt16)pwm5_dutycycle_UpDown2.Value & 0xFF);
             if ((UInt16)pwm5_dutycycle_UpDown2.Value > (UInt16)pwm5_period_UpDown2.Value)
             {
+                SystemSendFlag = false;
                 para_error();
                 return;
             }

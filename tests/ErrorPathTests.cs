@@ -23,6 +23,7 @@ namespace Zigbee.Tests
                 h.Click("pwm1_enter_pictureBox");
                 Assert.Equal("参数错误！！！", h.Boxes[2]);
                 Assert.Equal(0, h.Module.Local.PwmState[0]);
+                Assert.False(h.Get<bool>("SystemSendFlag"));
                 h.Set("auto_read_textBox", "4999");
                 h.Click("auto_read_funcpara_btn");
                 Assert.Equal("参数错误！！！", h.Boxes[3]);

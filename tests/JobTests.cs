@@ -138,6 +138,19 @@ namespace Zigbee.Tests
                 Assert.Equal(Harness.RemoteId, h.Get<NumericUpDown>("wireless_config_id_UpDown2").Value);
                 Assert.Equal("路由器", h.Text("device_type_textBox2"));
                 Assert.Equal("已入网", h.Text("net_state_textBox2"));
+
+                // An unanswered read leaves the received data shown again.
+                h.Tab(4);
+                h.Set("wireless_config_id_UpDown", 0x4321);
+                h.Click("save_wl_id_pictureBox");
+                h.Click("read_para_btn");
+                h.WaitRead("Read_thread3");
+                Assert.Equal(new[] { "模块无响应！！！" }, h.Boxes);
+                h.Tab(2);
+                h.Set("hex_checkBox", true);
+                h.Set("send_Box", "AB");
+                h.Click("send_btn");
+                h.Until(() => h.Text("net_msgBox").Contains("AB"), "the module's answer in the log");
             }
         }
 
