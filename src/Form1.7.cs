@@ -557,6 +557,18 @@ namespace zigbee3._0_setting
             {
                 // send_Box is read again on every call, so edits take effect at the next send.
                 string str = send_Box.Text.Replace(" ", "");
+                // Text that is not hex stops the auto send, and an odd digit count is padded as in
+                // send_btn_Click.
+                if (HexCheck(str))
+                {
+                    auto_send_checkBox.Checked = false;
+                    para_error();
+                    return;
+                }
+                if ((str.Length % 2) != 0)
+                {
+                    str = str.Insert(str.Length - 1, "0");
+                }
                 string[] strs = Regex.Split(str, "(?<=\\G.{2})");
                 // As in send_btn_Click, the last split element is left out of the buffer.
                 byte[] buffer = new byte[strs.Length - 1];

@@ -75,7 +75,11 @@ namespace zigbee3._0_setting
                 int time_value = 0;
                 if (auto_read_textBox.Text != "")
                 {
-                    time_value = Convert.ToInt32(auto_read_textBox.Text);
+                    if (!int.TryParse(auto_read_textBox.Text, out time_value))
+                    {
+                        para_error();
+                        return;
+                    }
                 }
                 else
                 {
@@ -211,9 +215,9 @@ namespace zigbee3._0_setting
             }
             else
             {
-                int time_value = Convert.ToInt32(auto_send_time_textBox.Text);
+                int time_value;
 
-                if (time_value < 20)
+                if (!int.TryParse(auto_send_time_textBox.Text, out time_value) || time_value < 20)
                 {
                     auto_send_checkBox.Checked = false;
                     para_error();

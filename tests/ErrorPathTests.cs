@@ -27,22 +27,34 @@ namespace Zigbee.Tests
                 h.Set("auto_read_textBox", "4999");
                 h.Click("auto_read_funcpara_btn");
                 Assert.Equal("参数错误！！！", h.Boxes[3]);
+                h.Set("auto_read_textBox", "5000.5");
+                h.Click("auto_read_funcpara_btn");
+                Assert.Equal("参数错误！！！", h.Boxes[4]);
                 Assert.False(h.Get<Timer>("timer7").Enabled);
 
                 h.Click("communication_btn");
                 h.Tab(2);
                 h.Set("send_Box", "ZZ");
                 h.Click("send_btn");
-                Assert.Equal("参数错误！！！", h.Boxes[4]);
+                Assert.Equal("参数错误！！！", h.Boxes[5]);
                 h.Set("auto_send_time_textBox", "19");
                 h.Set("auto_send_checkBox", true);
-                Assert.Equal("参数错误！！！", h.Boxes[5]);
+                Assert.Equal("参数错误！！！", h.Boxes[6]);
                 Assert.False(h.Get<CheckBox>("auto_send_checkBox").Checked);
+                h.Set("auto_send_time_textBox", "1.5");
+                h.Set("auto_send_checkBox", true);
+                Assert.Equal("参数错误！！！", h.Boxes[7]);
                 h.Set("auto_send_time_textBox", "");
                 h.Set("auto_send_checkBox", true);
-                Assert.Equal("参数为空！！！", h.Boxes[6]);
+                Assert.Equal("参数为空！！！", h.Boxes[8]);
+                h.Set("auto_send_time_textBox", "50");
+                h.Set("auto_send_checkBox", true);
+                h.Until(() => h.Boxes.Count == 10, "the refusal of the auto-sent text");
+                Assert.Equal("参数错误！！！", h.Boxes[9]);
+                Assert.False(h.Get<CheckBox>("auto_send_checkBox").Checked);
                 Assert.False(h.Get<Timer>("timer6").Enabled);
-                Assert.Equal(7, h.Boxes.Count);
+                h.Pump(200);
+                Assert.Equal(10, h.Boxes.Count);
             }
         }
 
