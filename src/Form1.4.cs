@@ -233,7 +233,7 @@ namespace zigbee3._0_setting
             if (string.IsNullOrEmpty(reconnect_num_UpDown.Text)) reconnect_num_UpDown.Text = reconnect_num_UpDown.Value.ToString();
             reconnect_num_UpDown.Value = Modules.DadReconnectNum;
             if (string.IsNullOrEmpty(wireless_config_id_UpDown.Text)) wireless_config_id_UpDown.Text = wireless_config_id_UpDown.Value.ToString();
-            wireless_config_id_UpDown4.Value = (Modules.WirelessConfigID_H << 8 | Modules.WirelessConfigID_L);
+            wireless_config_id_UpDown.Value = (Modules.WirelessConfigID_H << 8 | Modules.WirelessConfigID_L);
             wireless_config_id_UpDown4.Value = (Modules.WirelessConfigID_H << 8 | Modules.WirelessConfigID_L);
         }
         /// <summary>

@@ -127,9 +127,13 @@ namespace zigbee3._0_setting
             }
 
             // SystemSendFlag stays true for another 350 ms after the exchange. Bytes arriving in
-            // that window are not taken into the traffic display by ReceiveData.
+            // that window are not taken into the traffic display by ReceiveData. A parameter read
+            // started above may still wait for its reply: it releases the flag itself.
             Delay_mS(350);
-            SystemSendFlag = false;
+            if (!Read_thread.IsAlive)
+            {
+                SystemSendFlag = false;
+            }
 
         }
 

@@ -109,6 +109,8 @@ namespace ZigbeeStandIn
         public readonly Node Local, Remote;
         private readonly string device;
         private readonly ushort remoteId;
+        /// <summary>How long the module takes to answer, in milliseconds.</summary>
+        public int ReplyDelay;
         private int master = -1, slave = -1;
         private volatile bool running;
         private Thread reader;
@@ -165,6 +167,7 @@ namespace ZigbeeStandIn
                 byte[] reply = Handle(data);
                 if (reply.Length > 0)
                 {
+                    Thread.Sleep(ReplyDelay);
                     Console.WriteLine("-> " + BitConverter.ToString(reply));
                     write(master, reply, (IntPtr)reply.Length);
                 }

@@ -52,8 +52,10 @@ namespace Zigbee.Tests
         {
             using (Harness h = new Harness())
             {
+                h.Module.ReplyDelay = 300;
                 h.Configure();
                 Assert.Contains("进入配置状态成功", h.Text("config_msgBox"));
+                Assert.DoesNotContain("FB FE", h.Text("config_msgBox"));
                 Assert.True(h.Module.Local.ConfigMode);
                 Assert.Equal(0x2F5A, h.Get<NumericUpDown>("pan_id_UpDown").Value);
                 Assert.Equal("00 12 4B 00 00 00 00 01 ", h.Text("local_mac_Box"));
@@ -61,6 +63,7 @@ namespace Zigbee.Tests
                 Assert.Equal("未入网", h.Text("net_state_textBox"));
                 Assert.Equal("115200bps", h.Text("baud_rate_comboBox"));
                 Assert.Equal(1, h.Get<NumericUpDown>("wireless_config_id_UpDown4").Value);
+                Assert.Equal(1, h.Get<NumericUpDown>("wireless_config_id_UpDown").Value);
                 Assert.True(h.Get<Button>("read_para_btn").Enabled);
             }
         }
