@@ -29,7 +29,8 @@ namespace zigbee3._0_setting
         /// <summary>
         /// The worker thread stores the delegate first and then queues it with BeginInvoke, so the
         /// label or textbox is only touched on the UI thread. BeginInvoke throws if the form's
-        /// handle has not been created yet.
+        /// handle has not been created yet. The caller waits for the thread, so the updates are
+        /// queued in the order they were made.
         /// </summary>
         private void Tb_UiRefresh4(string str)    //所有的UI刷新必须放到线程中
         {
@@ -39,6 +40,7 @@ namespace zigbee3._0_setting
                 ThreadMethodTxt4(str);  //也是一个线程，防止和update冲突
             });
             th.Start();
+            th.Join();
         }
 
         /// <summary>
@@ -61,6 +63,7 @@ namespace zigbee3._0_setting
                 ThreadMethodTxt4(st);  //也是一个线程，防止和update冲突
             });
             th.Start();
+            th.Join();
         }
         public void UpdateTxtMethod4(string msg)
         {
@@ -80,6 +83,7 @@ namespace zigbee3._0_setting
                 ThreadMethodTxt5(str);  //也是一个线程，防止和update冲突
             });
             th.Start();
+            th.Join();
         }
 
         private void Tb_UiRefresh_byte5(byte[] by)    //所有的UI刷新必须放到线程中
@@ -96,6 +100,7 @@ namespace zigbee3._0_setting
                 ThreadMethodTxt5(st);  //也是一个线程，防止和update冲突
             });
             th.Start();
+            th.Join();
         }
         public void UpdateTxtMethod5(string msg)
         {
@@ -115,6 +120,7 @@ namespace zigbee3._0_setting
                 ThreadMethodTxt6(str);  //也是一个线程，防止和update冲突
             });
             th.Start();
+            th.Join();
         }
 
         private void Tb_UiRefresh_byte6(byte[] by)    //所有的UI刷新必须放到线程中
@@ -131,6 +137,7 @@ namespace zigbee3._0_setting
                 ThreadMethodTxt6(st);  //也是一个线程，防止和update冲突
             });
             th.Start();
+            th.Join();
         }
         public void UpdateTxtMethod6(string msg)
         {
@@ -150,6 +157,7 @@ namespace zigbee3._0_setting
                 ThreadMethodTxt7(str);  //也是一个线程，防止和update冲突
             });
             th.Start();
+            th.Join();
         }
         /// <summary>
         /// Replaces the label text rather than appending, so callers pass the full counter string
@@ -172,6 +180,7 @@ namespace zigbee3._0_setting
                 ThreadMethodTxt8(str);  //也是一个线程，防止和update冲突
             });
             th.Start();
+            th.Join();
         }
         public void UpdateTxtMethod8(string msg)
         {

@@ -364,6 +364,8 @@ namespace zigbee3._0_setting
         }
 
         /*****开启线程更新串口接收界面*****/
+        // Each refresher waits for its thread to queue the update, so the texts reach the window in
+        // the order they came.
         private void Tb_UiRefresh(string str)
         {
 
@@ -375,6 +377,7 @@ namespace zigbee3._0_setting
                 }));
             });
             newThread.Start();
+            newThread.Join();
             
         }
 
@@ -394,6 +397,7 @@ namespace zigbee3._0_setting
                 }));
             });
             newThread.Start();
+            newThread.Join();
         }
 
         /*****更新textbox*****/
@@ -428,6 +432,7 @@ namespace zigbee3._0_setting
                 }));
             });
             newThread.Start();
+            newThread.Join();
 
         }
 
@@ -455,6 +460,7 @@ namespace zigbee3._0_setting
                 }));
             });
             newThread.Start();
+            newThread.Join();
         }
 
         /*****更新textbox*****/
@@ -489,6 +495,7 @@ namespace zigbee3._0_setting
                 }));
             });
             newThread.Start();
+            newThread.Join();
 
         }
 
@@ -508,6 +515,7 @@ namespace zigbee3._0_setting
                 }));
             });
             newThread.Start();
+            newThread.Join();
         }
         #endregion
         #endregion
