@@ -645,11 +645,11 @@ namespace zigbee3._0_setting
 
             while (Math.Abs(System.Environment.TickCount - start) < milliSecond)
             {
-               // On the window's thread DoEvents keeps the form painting during the wait. It also
-               // lets other queued UI events run here, such as another click on a button whose
-               // handler is still inside its own delay. Another thread sleeps (see Wait_tick).
+               // On the window's thread DoEvents keeps the form painting during the wait. Other
+               // queued events, such as timer ticks, run here too, but the user's clicks and keys
+               // are dropped (see WaitInputFilter). Another thread sleeps (see Wait_tick).
                if (System.Threading.Thread.CurrentThread == window_thread)
-                  System.Windows.Forms.Application.DoEvents(); //不消耗内存
+                  WaitInputFilter.Pump(); //不消耗内存
                else
                   System.Threading.Thread.Sleep(1);
             }

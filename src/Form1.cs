@@ -77,6 +77,7 @@ namespace zigbee3._0_setting
         public Form1()
         {
             window_thread = Thread.CurrentThread;
+            Application.AddMessageFilter(new WaitInputFilter());
             InitializeComponent();
             UI_Init();
             uart_init();
@@ -306,19 +307,48 @@ namespace zigbee3._0_setting
             return false;
         }
 
-        // On the window's thread a wait pumps its events. Under Mono one X connection serves every
-        // thread, so another thread that pumped could take the window's own events and both would
-        // wait for good: it sleeps, and counts the 100 ms ticks itself, as the timer ticks only
-        // on a thread that pumps.
+        // On the window's thread a wait pumps its events, holding back the user's input (see
+        // WaitInputFilter). Under Mono one X connection serves every thread, so another thread
+        // that pumped could take the window's own events and both would wait for good: it sleeps,
+        // and counts the 100 ms ticks itself, as the timer ticks only on a thread that pumps.
         private void Wait_tick(int start)
         {
             if (Thread.CurrentThread == window_thread)
             {
-                Application.DoEvents();
+                WaitInputFilter.Pump();
                 return;
             }
             Thread.Sleep(1);
             timer_counter = (ushort)((Environment.TickCount - start) / timer.Interval);
+        }
+
+        /// <summary>
+        /// Drops mouse-button and key messages for the window while its thread waits inside a
+        /// handler, so that no other handler starts in the middle of that handler's exchange.
+        /// </summary>
+        private class WaitInputFilter : IMessageFilter
+        {
+            private static int waits = 0;
+
+            public static void Pump()
+            {
+                waits++;
+                try
+                {
+                    Application.DoEvents();
+                }
+                finally
+                {
+                    waits--;
+                }
+            }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control target = Control.FromChildHandle(m.HWnd);
+                return waits > 0 && ((m.Msg >= 0x100 && m.Msg <= 0x109) || (m.Msg >= 0x201 && m.Msg <= 0x209))
+                    && target != null && target.TopLevelControl is Form1;
+            }
         }
 
         private void serial_handler_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
