@@ -414,9 +414,9 @@ namespace zigbee3._0_setting
             // throw.
             pwm1_period_UpDown.Value = (Buff4[9] << 8) + Buff4[10];
 
-            if (string.IsNullOrEmpty(pwm1_dutycycle_UpDown2.Text))
+            if (string.IsNullOrEmpty(pwm1_dutycycle_UpDown.Text))
             {
-                pwm1_dutycycle_UpDown2.Text = pwm1_dutycycle_UpDown.Value.ToString();
+                pwm1_dutycycle_UpDown.Text = pwm1_dutycycle_UpDown.Value.ToString();
             }
             // The duty cycle uses the same big-endian two-byte layout as the period.
             pwm1_dutycycle_UpDown.Value = (Buff4[11] << 8) + Buff4[12];
