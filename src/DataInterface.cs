@@ -134,7 +134,7 @@ namespace zigbee3._0_setting
             return true;
         }
 
-        public bool Read_data(ref byte[] data, byte length)
+        public bool Read_data(ref byte[] data, int length)
         {
             // Nothing is taken out unless the whole length is already buffered.
             if (RX_fifo.FIFO_GetSize() < length)

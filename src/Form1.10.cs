@@ -81,6 +81,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(strFail[Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(strError[Modules.LanguageFlag]);
+            }
             Delay_mS(50);
             SystemSendFlag = false;
         }

@@ -41,7 +41,7 @@ namespace zigbee3._0_setting
                 // toward the three-byte reply that Wait_timeout waits for.
                 Discard_data();
                 // The frame length is passed as a byte, so frames must stay at or under 255 bytes.
-                // The same holds for every Write_data and Read_data call in this class.
+                // The same holds for every frame and reply of the module in this class.
                 Write_data(Rec_frame1, (byte)Rec_frame1.Length);
                 if (Wait_timeout(3))
                 {
@@ -214,7 +214,7 @@ namespace zigbee3._0_setting
                 {
                     if (hex_show_checkBox.Checked == false)//字符模式
                     {
-                        Port_handler.Read_data(ref buf, (byte)Rec);
+                        Port_handler.Read_data(ref buf, Rec);
 
                         // In text mode the bytes are decoded with Encoding.Default, the system's
                         // ANSI code page, so the same bytes can show differently on machines with
@@ -224,7 +224,7 @@ namespace zigbee3._0_setting
                     }
                     else
                     {
-                        Port_handler.Read_data(ref buf, (byte)Rec);
+                        Port_handler.Read_data(ref buf, Rec);
 
                         Tb_Ui_byte(buf);
                     }

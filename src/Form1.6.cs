@@ -58,8 +58,8 @@ namespace zigbee3._0_setting
                {
                   Read_data(ref rec_cmd0, 2);
                   // A reply counts as success only when it is 0xfa followed by the command byte of
-                  // the frame sent (0x20 for GPIO, 0x21 for PWM). If nothing arrives in time, no
-                  // message is logged and the sequence still moves on.
+                  // the frame sent (0x20 for GPIO, 0x21 for PWM). If nothing arrives in time, the
+                  // no-response message is logged and the sequence still moves on.
                   if (rec_cmd0[0] == 0xfa && rec_cmd0[1] == 0x20)
                   {
                      // LanguageFlag indexes each two-entry message array: 0 picks the English
@@ -74,6 +74,10 @@ namespace zigbee3._0_setting
                   {
                      Tb_Ui(strs33[(int)Modules.LanguageFlag]);
                   }
+               }
+               else
+               {
+                  Tb_Ui(strs11[(int)Modules.LanguageFlag]);
                }
                // 50 ms gap between frames. The bar goes 10, 20, 30, 40 for the GPIO pins and 50 to
                // 80 for PWM0 to PWM3.
@@ -118,6 +122,10 @@ namespace zigbee3._0_setting
                         Tb_Ui(strs33a[(int)Modules.LanguageFlag]);
                      }
                   }
+                  else
+                  {
+                     Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                  }
                   Delay_mS(50);
                   Bar_UiRefresh(20);
                   ///--------------END-------------
@@ -155,6 +163,10 @@ namespace zigbee3._0_setting
                         {
                            Tb_Ui(strs33b[(int)Modules.LanguageFlag]);
                         }
+                     }
+                     else
+                     {
+                        Tb_Ui(strs11[(int)Modules.LanguageFlag]);
                      }
 
                      Delay_mS(50);
@@ -194,6 +206,10 @@ namespace zigbee3._0_setting
                            {
                               Tb_Ui(strs33c[(int)Modules.LanguageFlag]);
                            }
+                        }
+                        else
+                        {
+                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
                         }
                         Delay_mS(50);
                         Bar_UiRefresh(40);
@@ -258,6 +274,10 @@ namespace zigbee3._0_setting
                               Tb_Ui(strs33b1[(int)Modules.LanguageFlag]);
                            }
                         }
+                        else
+                        {
+                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                        }
                         Delay_mS(50);
                         Bar_UiRefresh(50);
                         ///--------------END-------------
@@ -307,6 +327,10 @@ namespace zigbee3._0_setting
                               Tb_Ui(strs33b2[(int)Modules.LanguageFlag]);
                            }
                         }
+                        else
+                        {
+                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                        }
 
                         Delay_mS(50);
                         Bar_UiRefresh(60);
@@ -354,6 +378,10 @@ namespace zigbee3._0_setting
                            {
                               Tb_Ui(strs33b3[(int)Modules.LanguageFlag]);
                            }
+                        }
+                        else
+                        {
+                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
                         }
 
                         Delay_mS(50);
@@ -403,6 +431,10 @@ namespace zigbee3._0_setting
                               Tb_Ui(strs33b4[(int)Modules.LanguageFlag]);
                            }
                         }
+                        else
+                        {
+                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                        }
 
                         Delay_mS(50);
                         Bar_UiRefresh(80);
@@ -450,6 +482,10 @@ namespace zigbee3._0_setting
                            {
                               Tb_Ui(strs33b5[(int)Modules.LanguageFlag]);
                            }
+                        }
+                        else
+                        {
+                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
                         }
 
                         // The last step waits 150 ms instead of 50 and moves the bar from 80 to

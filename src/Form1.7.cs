@@ -517,9 +517,7 @@ namespace zigbee3._0_setting
                     {
                         buffer[i] = Convert.ToByte(strs[i], 0x10);
                     }
-                    // The length is cast to byte and so taken modulo 256. A 300-byte buffer would
-                    // be passed as 44.
-                    Write_data(buffer, (byte)buffer.Length);
+                    Write_data(buffer, buffer.Length);
                 }
             }
             else                                                        //自动发送，设置定时器
@@ -576,7 +574,7 @@ namespace zigbee3._0_setting
                 {
                     buffer[i] = Convert.ToByte(strs[i], 0x10);
                 }
-                Write_data(buffer, (byte)buffer.Length);
+                Write_data(buffer, buffer.Length);
             }
         }
 
@@ -1026,7 +1024,8 @@ namespace zigbee3._0_setting
             {
                 Tb_Ui_byte(new_nwk_buf);
             }
-            // Waits for the three reply bytes read below. On timeout nothing is logged.
+            // Waits for the three reply bytes read below. On timeout the no-response message is
+            // logged.
             if (Wait_timeout(3))
             {
                 Read_data(ref rec_new_nwk_buf, 3);
@@ -1043,6 +1042,10 @@ namespace zigbee3._0_setting
                 {
                     Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
                 }
+            }
+            else
+            {
+                Tb_Ui(strArrayNoRespond[(int)Modules.LanguageFlag]);
             }
             Delay_mS(50);
             this.SystemSendFlag = false;
@@ -1126,6 +1129,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(strArrayNoRespond[(int)Modules.LanguageFlag]);
+            }
             Delay_mS(50);
             this.SystemSendFlag = false;
         }
@@ -1189,6 +1196,10 @@ namespace zigbee3._0_setting
                 {
                     Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
                 }
+            }
+            else
+            {
+                Tb_Ui(strArrayNoRespond[(int)Modules.LanguageFlag]);
             }
             Delay_mS(50);
             this.SystemSendFlag = false;

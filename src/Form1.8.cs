@@ -51,6 +51,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(string3[(int)Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+            }
             Delay_mS(50);
             SystemSendFlag = false;
         }
@@ -192,6 +196,10 @@ namespace zigbee3._0_setting
                 {
                     Tb_Ui(string3[(int)Modules.LanguageFlag]);
                 }
+            }
+            else
+            {
+                Tb_Ui(string1[(int)Modules.LanguageFlag]);
             }
 
             read_para_btn.Enabled = false; preset_btn.Enabled = false; write_para_btn.Enabled = false;
@@ -421,6 +429,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(string3[(int)Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+            }
             Delay_mS(50);
             SystemSendFlag = false;
         }
@@ -494,6 +506,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(string3[(int)Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+            }
             Delay_mS(50);
             SystemSendFlag = false;
         }
@@ -553,6 +569,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(string3[(int)Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+            }
             Delay_mS(50);
             SystemSendFlag = false;
         }
@@ -611,6 +631,10 @@ namespace zigbee3._0_setting
                 {
                     Tb_Ui(string3[(int)Modules.LanguageFlag]);
                 }
+            }
+            else
+            {
+                Tb_Ui(string1[(int)Modules.LanguageFlag]);
             }
             Delay_mS(50);
             SystemSendFlag = false;
@@ -763,6 +787,10 @@ namespace zigbee3._0_setting
                 {
                     Tb_Ui(string3[(int)Modules.LanguageFlag]);
                 }
+            }
+            else
+            {
+                Tb_Ui(string1[(int)Modules.LanguageFlag]);
             }
             Delay_mS(100);
             SystemSendFlag = false;

@@ -96,6 +96,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(tip3[Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(tip1[Modules.LanguageFlag]);
+            }
             // SystemSendFlag is cleared only after this pause, so it spans the whole exchange.
             Delay_mS(100);
             SystemSendFlag = false;
@@ -173,6 +177,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(tip3[Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(tip1[Modules.LanguageFlag]);
+            }
             Delay_mS(100);
             SystemSendFlag = false;
             #endregion
@@ -249,6 +257,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(tip3[Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(tip1[Modules.LanguageFlag]);
+            }
             Delay_mS(100);
             SystemSendFlag = false;
             #endregion
@@ -324,6 +336,10 @@ namespace zigbee3._0_setting
                 {
                     Tb_Ui(tip3[Modules.LanguageFlag]);
                 }
+            }
+            else
+            {
+                Tb_Ui(tip1[Modules.LanguageFlag]);
             }
             Delay_mS(100);
             SystemSendFlag = false;
@@ -699,6 +715,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(tip3[Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(tip1[Modules.LanguageFlag]);
+            }
             Delay_mS(50);
             SystemSendFlag = false;
         }
@@ -779,6 +799,10 @@ namespace zigbee3._0_setting
                     Tb_Ui(tip3[Modules.LanguageFlag]);
                 }
             }
+            else
+            {
+                Tb_Ui(tip1[Modules.LanguageFlag]);
+            }
             Delay_mS(50);
             SystemSendFlag = false;
         }
@@ -834,6 +858,10 @@ namespace zigbee3._0_setting
                 {
                     Tb_Ui(tip3[Modules.LanguageFlag]);
                 }
+            }
+            else
+            {
+                Tb_Ui(tip1[Modules.LanguageFlag]);
             }
             Delay_mS(50);
             SystemSendFlag = false;

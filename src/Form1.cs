@@ -224,7 +224,7 @@ namespace zigbee3._0_setting
         }
 
         /////发送数据
-        public bool Write_data(byte[] data, byte length)
+        public bool Write_data(byte[] data, int length)
         {
             if (!serial_handler.IsOpen)
             {
