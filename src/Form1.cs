@@ -345,9 +345,12 @@ namespace zigbee3._0_setting
 
             public bool PreFilterMessage(ref Message m)
             {
+                if (waits == 0 || !((m.Msg >= 0x100 && m.Msg <= 0x109) || (m.Msg >= 0x201 && m.Msg <= 0x209)))
+                {
+                    return false;
+                }
                 Control target = Control.FromChildHandle(m.HWnd);
-                return waits > 0 && ((m.Msg >= 0x100 && m.Msg <= 0x109) || (m.Msg >= 0x201 && m.Msg <= 0x209))
-                    && target != null && target.TopLevelControl is Form1;
+                return target != null && target.TopLevelControl is Form1;
             }
         }
 
