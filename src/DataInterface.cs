@@ -10,6 +10,7 @@ namespace zigbee3._0_setting
 
         SerialPort serial_handler = new SerialPort(); //实例串口
         public bool Listening = false;
+        private readonly object port_lock = new object();
         private Timer timer = new Timer();
         private ushort timer_counter = 0;
         private RingBuf RX_fifo = new RingBuf(256);
@@ -97,13 +98,17 @@ namespace zigbee3._0_setting
             {
                 // The receive handler runs on another thread and sets Listening while it reads, so
                 // wait here, still pumping messages, until it has finished before closing the
-                // port.
+                // port. The lock keeps a handler that starts after this check from reading while
+                // the port closes.
                 while (Listening)
                 {
                     Application.DoEvents();
                 }
 
-                serial_handler.Close();
+                lock (port_lock)
+                {
+                    serial_handler.Close();
+                }
             }
         }
 
@@ -207,24 +212,32 @@ namespace zigbee3._0_setting
 
         void serial_handler_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-
-            Listening = true;
-            rec_flag++;
-
-            // Only the bytes present at this moment are read; later bytes raise another event.
-            int length = serial_handler.BytesToRead;
-            byte[] data = new byte[length];
-            j1 = length;
-
-            for (int i = 0; i < length; i++)
+            lock (port_lock)
             {
-                data[i] = (byte)serial_handler.ReadByte();
+                // A chunk that arrives as the port closes is left unread.
+                if (!serial_handler.IsOpen)
+                {
+                    return;
+                }
+
+                Listening = true;
+                rec_flag++;
+
+                // Only the bytes present at this moment are read; later bytes raise another event.
+                int length = serial_handler.BytesToRead;
+                byte[] data = new byte[length];
+                j1 = length;
+
+                for (int i = 0; i < length; i++)
+                {
+                    data[i] = (byte)serial_handler.ReadByte();
+                }
+
+                RX_fifo.FIFO_Write(data, (ushort)data.Length);
+                j = (ushort)(data.Length);
+
+                Listening = false;
             }
-
-            RX_fifo.FIFO_Write(data, (ushort)data.Length);
-            j = (ushort)(data.Length);
-
-            Listening = false;
         }
         /// <summary>
         /// Hands out the last received chunk size, the BytesToRead seen on that event, and the last
