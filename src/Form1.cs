@@ -26,6 +26,7 @@ namespace zigbee3._0_setting
 
         private ushort timer_counter = 0;
         public bool Listening = false;
+        private readonly object port_lock = new object();
         private static Thread window_thread;//窗口线程，只有它处理窗口消息
 
         private RingBuf RX_fifo = new RingBuf(256);
@@ -214,7 +215,12 @@ namespace zigbee3._0_setting
                 {
                     Application.DoEvents();
                 }
-                serial_handler.Close();
+                // The lock keeps a receive handler that starts after this check from reading while
+                // the port closes.
+                lock (port_lock)
+                {
+                    serial_handler.Close();
+                }
             }
         }
 
@@ -356,33 +362,42 @@ namespace zigbee3._0_setting
 
         private void serial_handler_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            Listening = true;//置标志位，表示正在使用接口
-            int num = serial_handler.BytesToRead;//先记录下来，避免某种原因，人为的原因，操作几次之间时缓存不一致
-
-            byte[] buf = new byte[num];
-
-            for (int i = 0; i < num; i++)
+            lock (port_lock)
             {
-                buf[i] = (byte)serial_handler.ReadByte();
-            }
-            RX_fifo.FIFO_Write(buf, (UInt16)buf.Length);
+                // A chunk that arrives as the port closes is left unread.
+                if (!serial_handler.IsOpen)
+                {
+                    return;
+                }
 
-            if (!SystemSendFlag)
-            {
-                if (!hex_show_checkBox.Checked)
+                Listening = true;//置标志位，表示正在使用接口
+                int num = serial_handler.BytesToRead;//先记录下来，避免某种原因，人为的原因，操作几次之间时缓存不一致
+
+                byte[] buf = new byte[num];
+
+                for (int i = 0; i < num; i++)
                 {
-                    string str = System.Text.Encoding.Default.GetString(buf);
-                    Tb_Ui(str);
+                    buf[i] = (byte)serial_handler.ReadByte();
                 }
-                else
+                RX_fifo.FIFO_Write(buf, (UInt16)buf.Length);
+
+                if (!SystemSendFlag)
                 {
-                    Tb_Ui_byte(buf);
+                    if (!hex_show_checkBox.Checked)
+                    {
+                        string str = System.Text.Encoding.Default.GetString(buf);
+                        Tb_Ui(str);
+                    }
+                    else
+                    {
+                        Tb_Ui_byte(buf);
+                    }
                 }
+                rec_sum += buf.Length;
+                string[] st = { "Rec bytes:" + rec_sum, "接收bytes:" + rec_sum };
+                Tb_labelRefresh1(st[Modules.LanguageFlag]);
+                Listening = false;//接收完毕
             }
-            rec_sum += buf.Length;
-            string[] st = { "Rec bytes:" + rec_sum, "接收bytes:" + rec_sum };
-            Tb_labelRefresh1(st[Modules.LanguageFlag]);
-            Listening = false;//接收完毕
         }
         #endregion
 
