@@ -16,7 +16,7 @@ namespace zigbee3._0_setting
         private RingBuf RX_fifo = new RingBuf(256);
         private RingBuf TX_fifo = new RingBuf(256);
 
-        private int j = 0, j1 = 0, j2 = 0;
+        private int rec_len = 0, un_rec_len = 0, send_len = 0;
 
         public DataInterface()
         {
@@ -124,7 +124,7 @@ namespace zigbee3._0_setting
                 return false;
             }
             serial_handler.Write(data, 0, length);
-            j2 = length;
+            send_len = length;
             return true;
         }
         public bool Write_str_data(String str)
@@ -135,7 +135,7 @@ namespace zigbee3._0_setting
             }
             serial_handler.WriteLine(str);
             // This counts the characters in str only, not the newline that WriteLine adds.
-            j2 = str.Length;
+            send_len = str.Length;
             return true;
         }
 
@@ -226,7 +226,7 @@ namespace zigbee3._0_setting
                 // Only the bytes present at this moment are read; later bytes raise another event.
                 int length = serial_handler.BytesToRead;
                 byte[] data = new byte[length];
-                j1 = length;
+                un_rec_len = length;
 
                 for (int i = 0; i < length; i++)
                 {
@@ -234,25 +234,25 @@ namespace zigbee3._0_setting
                 }
 
                 RX_fifo.FIFO_Write(data, (ushort)data.Length);
-                j = (ushort)(data.Length);
+                rec_len = data.Length;
 
                 Listening = false;
             }
         }
         /// <summary>
         /// Hands out the last received chunk size, the BytesToRead seen on that event, and the last
-        /// sent count. The received and sent counts are then reset so each is reported once; i1
+        /// sent count. The received and sent counts are then reset so each is reported once; un_rec
         /// keeps its value.
         /// </summary>
-        public void Num_check(ref int i, ref int i1, ref int i2)
+        public void Num_check(ref int rec, ref int un_rec, ref int send)
         {
-            i = j;
-            i1 = j1;
-            i2 = j2;
-            if (j != 0)
-                j = 0;
-            if (j2 != 0)
-                j2 = 0;
+            rec = rec_len;
+            un_rec = un_rec_len;
+            send = send_len;
+            if (rec_len != 0)
+                rec_len = 0;
+            if (send_len != 0)
+                send_len = 0;
 
         }
 

@@ -147,18 +147,17 @@ namespace zigbee3._0_setting
                                               0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF,
                                             };
             byte[] read_bytes = new byte[2];
-            int sleep_time1 = 10;
+            int overtime = 10;
             if (tabcontrol1_flag > 3 && TransStatusFlag == 1)
             {
-                byte[] send_bytes2 = new byte[] { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0XFD, 0X00, 0X12, 0XFF };
-                send_bytes = send_bytes2;
+                send_bytes = new byte[] { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0XFD, 0X00, 0X12, 0XFF };
                 if (Modules.DevType2 == 0X04)
                 {
-                    sleep_time1 = Modules.SleepTime2 * 10 + 20;
+                    overtime = Modules.SleepTime2 * 10 + 20;
                 }
                 else if (Modules.DevType2 == 0X01 || Modules.DevType2 == 0X02 || Modules.DevType2 == 0X03)
                 {
-                    sleep_time1 = 10;
+                    overtime = 10;
                 }
             }
             string[] string1 = { "Module No response！！！", "模块无响应！！！" };
@@ -181,7 +180,7 @@ namespace zigbee3._0_setting
                 Tb_Ui_byte(send_bytes);
             }
 
-            if (Wait_timeout2(2, sleep_time1) == true)
+            if (Wait_timeout2(2, overtime) == true)
             {
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X12)
@@ -404,16 +403,16 @@ namespace zigbee3._0_setting
             {
                 Tb_Ui_byte(send_bytes);
             }
-            int sleep_time1 = 0x136;
+            int overtime = 310;
             if (Modules.DevType2 == 0X04)
             {
-                sleep_time1 = Modules.SleepTime2 * 10 + 20;
+                overtime = Modules.SleepTime2 * 10 + 20;
             }
             else if (Modules.DevType2 == 0X01 || Modules.DevType2 == 0X02 || Modules.DevType2 == 0X03)
             {
-                sleep_time1 = 10;
+                overtime = 10;
             }
-            if (Wait_timeout2(2, sleep_time1))
+            if (Wait_timeout2(2, overtime))
             {
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
@@ -444,9 +443,7 @@ namespace zigbee3._0_setting
             save_wl_id_pictureBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
             Modules.WirelessConfigID_HA = (byte)(((UInt16)wireless_config_id_UpDown.Value >> 8) & 0xFF);
             Modules.WirelessConfigID_LA = (byte)((UInt16)wireless_config_id_UpDown.Value & 0xFF);
-            string[] string1 = { "Module No response！！！", "模块无响应！！！" };
             string[] string2 = { "Save the read ID successfully！！！", "保存读取ID成功！！！" };
-            string[] string3 = { "Failed to configure GPIO1！！！", "保存无线配置ID失败！！！" };
             Tb_Ui(string2[(int)Modules.LanguageFlag]);
         }
 
@@ -481,16 +478,16 @@ namespace zigbee3._0_setting
             {
                 Tb_Ui_byte(send_bytes);
             }
-            int sleep_time1 = 0x136;
+            int overtime = 310;
             if (Modules.DevType2 == 0X04)
             {
-                sleep_time1 = Modules.SleepTime2 * 10 + 20;
+                overtime = Modules.SleepTime2 * 10 + 20;
             }
             else if (Modules.DevType2 == 0X01 || Modules.DevType2 == 0X02 || Modules.DevType2 == 0X03)
             {
-                sleep_time1 = 10;
+                overtime = 10;
             }
-            if (Wait_timeout2(2, sleep_time1))
+            if (Wait_timeout2(2, overtime))
             {
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
@@ -544,16 +541,16 @@ namespace zigbee3._0_setting
             {
                 Tb_Ui_byte(send_bytes);
             }
-            int sleep_time1 = 0x136;
+            int overtime = 310;
             if (Modules.DevType2 == 0X04)
             {
-                sleep_time1 = Modules.SleepTime2 * 10 + 20;
+                overtime = Modules.SleepTime2 * 10 + 20;
             }
             else if (Modules.DevType2 == 0X01 || Modules.DevType2 == 0X02 || Modules.DevType2 == 0X03)
             {
-                sleep_time1 = 10;
+                overtime = 10;
             }
-            if (Wait_timeout2(2, sleep_time1))
+            if (Wait_timeout2(2, overtime))
             {
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
@@ -607,16 +604,16 @@ namespace zigbee3._0_setting
             {
                 Tb_Ui_byte(send_bytes);
             }
-            int sleep_time1 = 0x136;
+            int overtime = 310;
             if (Modules.DevType2 == 0X04)
             {
-                sleep_time1 = Modules.SleepTime2 * 10 + 20;
+                overtime = Modules.SleepTime2 * 10 + 20;
             }
             else if (Modules.DevType2 == 0X01 || Modules.DevType2 == 0X02 || Modules.DevType2 == 0X03)
             {
-                sleep_time1 = 10;
+                overtime = 10;
             }
-            if (Wait_timeout2(2, sleep_time1))
+            if (Wait_timeout2(2, overtime))
             {
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
@@ -763,16 +760,16 @@ namespace zigbee3._0_setting
             {
                 Tb_Ui_byte(send_bytes);
             }
-            int sleep_time1 = 0x136;
+            int overtime = 310;
             if (Modules.DevType2 == 0X04)
             {
-                sleep_time1 = Modules.SleepTime2 * 10 + 20;
+                overtime = Modules.SleepTime2 * 10 + 20;
             }
             else if (Modules.DevType2 == 0X01 || Modules.DevType2 == 0X02 || Modules.DevType2 == 0X03)
             {
-                sleep_time1 = 10;
+                overtime = 10;
             }
-            if (Wait_timeout2(2, sleep_time1))
+            if (Wait_timeout2(2, overtime))
             {
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X21)

@@ -17,7 +17,7 @@ namespace zigbee3._0_setting
             // handler reads it directly.
             SystemSendFlag = true;
             byte[] Send_Data1 = new byte[22] { 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff };
-            byte[] Rec_frame1 = new byte[3] { 0x2a, 0x2d, 0x2e };
+            byte[] Send_frame1 = new byte[3] { 0x2a, 0x2d, 0x2e };
             byte[] Rec_Data1 = new byte[3];
             string[] str1 = { "Module No response！！！", "模块无响应！！！" };
             string[] str2 = { "Enter configuration state successfully！！！", "进入配置状态成功！！！" };
@@ -35,14 +35,14 @@ namespace zigbee3._0_setting
                 // reading do not depend on it.
                 if (ParaFlag == 0)
                 {
-                    Tb_Ui_byte(Rec_frame1);
+                    Tb_Ui_byte(Send_frame1);
                 }
                 // Pending input is discarded before each write, so leftover bytes are not counted
                 // toward the three-byte reply that Wait_timeout waits for.
                 Discard_data();
                 // The frame length is passed as a byte, so frames must stay at or under 255 bytes.
                 // The same holds for every frame and reply of the module in this class.
-                Write_data(Rec_frame1, (byte)Rec_frame1.Length);
+                Write_data(Send_frame1, (byte)Send_frame1.Length);
                 if (Wait_timeout(3))
                 {
                     responded = true;

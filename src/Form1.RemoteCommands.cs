@@ -25,23 +25,23 @@ namespace zigbee3._0_setting
             }
 
             SystemSendFlag = true;
-            byte tair_code1 = 0x00;
+            byte PWM_Enable = 0x00;
             // On/off is read from the picture's size, so on3 and off3 must differ in size. If
             // neither size matches, the code stays 0x00.
             if (pwm2_pictureBox2.Image.Size == Properties.Resources.on3.Size)
             {
-                tair_code1 = 0xff;
+                PWM_Enable = 0xff;
             }
             else if (pwm2_pictureBox2.Image.Size == Properties.Resources.off3.Size)
             {
-                tair_code1 = 0x00;
+                PWM_Enable = 0x00;
             }
             // Period and duty each go out high byte first. A period of 1000 becomes 0x03, 0xE8.
             // Both values must fit 0..65535 for the UInt16 cast.
-            byte tair_p1h = (byte)((UInt16)pwm2_period_UpDown2.Value >> 8 & 0xFF);
-            byte tair_p1l = (byte)((UInt16)pwm2_period_UpDown2.Value & 0xFF);
-            byte tair_d1h = (byte)((UInt16)pwm2_dutycycle_UpDown2.Value >> 8 & 0xFF);
-            byte tair_d1l = (byte)((UInt16)pwm2_dutycycle_UpDown2.Value & 0xFF);
+            byte Period_HA = (byte)((UInt16)pwm2_period_UpDown2.Value >> 8 & 0xFF);
+            byte Period_LA = (byte)((UInt16)pwm2_period_UpDown2.Value & 0xFF);
+            byte Dutycycle_HA = (byte)((UInt16)pwm2_dutycycle_UpDown2.Value >> 8 & 0xFF);
+            byte Dutycycle_LA = (byte)((UInt16)pwm2_dutycycle_UpDown2.Value & 0xFF);
             // A duty above the period is refused before anything is written to the port.
             if ((UInt16)pwm2_dutycycle_UpDown2.Value > (UInt16)pwm2_period_UpDown2.Value)
             {
@@ -53,7 +53,7 @@ namespace zigbee3._0_setting
             // Frame: target ID high and low bytes, then 0xfd, then 0x06, which counts the six
             // bytes after command 0x21 (channel 0x01, on/off code, period high and low, duty high
             // and low). It ends with 0xff.
-            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xfd, 0x06, 0x21, 0x01, tair_code1, tair_p1h, tair_p1l, tair_d1h, tair_d1l, 0xff };
+            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xfd, 0x06, 0x21, 0x01, PWM_Enable, Period_HA, Period_LA, Dutycycle_HA, Dutycycle_LA, 0xff };
             byte[] rb2 = new byte[2];
             String[] tip1 = { "Module No response！！！", "模块无响应！！！" };
             String[] tip2 = { "Configured PWM1 successfully！！！", "远程配置PWM1成功！！！" };
@@ -121,19 +121,19 @@ namespace zigbee3._0_setting
             }
 
             SystemSendFlag = true;
-            byte tair_code1 = 0x00;
+            byte PWM_Enable = 0x00;
             if (pwm3_pictureBox2.Image.Size == Properties.Resources.on3.Size)
             {
-                tair_code1 = 0xff;
+                PWM_Enable = 0xff;
             }
             else if (pwm3_pictureBox2.Image.Size == Properties.Resources.off3.Size)
             {
-                tair_code1 = 0x00;
+                PWM_Enable = 0x00;
             }
-            byte tair_p1h = (byte)((UInt16)pwm3_period_UpDown2.Value >> 8 & 0xFF);
-            byte tair_p1l = (byte)((UInt16)pwm3_period_UpDown2.Value & 0xFF);
-            byte tair_d1h = (byte)((UInt16)pwm3_dutycycle_UpDown2.Value >> 8 & 0xFF);
-            byte tair_d1l = (byte)((UInt16)pwm3_dutycycle_UpDown2.Value & 0xFF);
+            byte Period_HA = (byte)((UInt16)pwm3_period_UpDown2.Value >> 8 & 0xFF);
+            byte Period_LA = (byte)((UInt16)pwm3_period_UpDown2.Value & 0xFF);
+            byte Dutycycle_HA = (byte)((UInt16)pwm3_dutycycle_UpDown2.Value >> 8 & 0xFF);
+            byte Dutycycle_LA = (byte)((UInt16)pwm3_dutycycle_UpDown2.Value & 0xFF);
             if ((UInt16)pwm3_dutycycle_UpDown2.Value > (UInt16)pwm3_period_UpDown2.Value)
             {
                 SystemSendFlag = false;
@@ -141,7 +141,7 @@ namespace zigbee3._0_setting
                 return;
             }
 
-            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xfd, 0x06, 0x21, 0x02, tair_code1, tair_p1h, tair_p1l, tair_d1h, tair_d1l, 0xff };
+            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xfd, 0x06, 0x21, 0x02, PWM_Enable, Period_HA, Period_LA, Dutycycle_HA, Dutycycle_LA, 0xff };
             byte[] rb2 = new byte[2];
             String[] tip1 = { "Module No response！！！", "模块无响应！！！" };
             String[] tip2 = { "Configured PWM2 successfully！！！", "远程配置PWM2成功！！！" };
@@ -201,19 +201,19 @@ namespace zigbee3._0_setting
             }
 
             SystemSendFlag = true;
-            byte tair_code1 = 0x00;
+            byte PWM_Enable = 0x00;
             if (pwm4_pictureBox2.Image.Size == Properties.Resources.on3.Size)
             {
-                tair_code1 = 0xff;
+                PWM_Enable = 0xff;
             }
             else if (pwm4_pictureBox2.Image.Size == Properties.Resources.off3.Size)
             {
-                tair_code1 = 0x00;
+                PWM_Enable = 0x00;
             }
-            byte tair_p1h = (byte)((UInt16)pwm4_period_UpDown2.Value >> 8 & 0xFF);
-            byte tair_p1l = (byte)((UInt16)pwm4_period_UpDown2.Value & 0xFF);
-            byte tair_d1h = (byte)((UInt16)pwm4_dutycycle_UpDown2.Value >> 8 & 0xFF);
-            byte tair_d1l = (byte)((UInt16)pwm4_dutycycle_UpDown2.Value & 0xFF);
+            byte Period_HA = (byte)((UInt16)pwm4_period_UpDown2.Value >> 8 & 0xFF);
+            byte Period_LA = (byte)((UInt16)pwm4_period_UpDown2.Value & 0xFF);
+            byte Dutycycle_HA = (byte)((UInt16)pwm4_dutycycle_UpDown2.Value >> 8 & 0xFF);
+            byte Dutycycle_LA = (byte)((UInt16)pwm4_dutycycle_UpDown2.Value & 0xFF);
             if ((UInt16)pwm4_dutycycle_UpDown2.Value > (UInt16)pwm4_period_UpDown2.Value)
             {
                 SystemSendFlag = false;
@@ -221,7 +221,7 @@ namespace zigbee3._0_setting
                 return;
             }
 
-            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xfd, 0x06, 0x21, 0x03, tair_code1, tair_p1h, tair_p1l, tair_d1h, tair_d1l, 0xff };
+            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xfd, 0x06, 0x21, 0x03, PWM_Enable, Period_HA, Period_LA, Dutycycle_HA, Dutycycle_LA, 0xff };
             byte[] rb2 = new byte[2];
             String[] tip1 = { "Module No response！！！", "模块无响应！！！" };
             String[] tip2 = { "Configured PWM3 successfully！！！", "远程配置PWM3成功！！！" };
@@ -281,19 +281,19 @@ namespace zigbee3._0_setting
             }
 
             SystemSendFlag = true;
-            byte tair_code1 = 0x00;
+            byte PWM_Enable = 0x00;
             if (pwm5_pictureBox2.Image.Size == Properties.Resources.on3.Size)
             {
-                tair_code1 = 0xff;
+                PWM_Enable = 0xff;
             }
             else if (pwm5_pictureBox2.Image.Size == Properties.Resources.off3.Size)
             {
-                tair_code1 = 0x00;
+                PWM_Enable = 0x00;
             }
-            byte tair_p1h = (byte)((UInt16)pwm5_period_UpDown2.Value >> 8 & 0xFF);
-            byte tair_p1l = (byte)((UInt16)pwm5_period_UpDown2.Value & 0xFF);
-            byte tair_d1h = (byte)((UInt16)pwm5_dutycycle_UpDown2.Value >> 8 & 0xFF);
-            byte tair_d1l = (byte)((UInt16)pwm5_dutycycle_UpDown2.Value & 0xFF);
+            byte Period_HA = (byte)((UInt16)pwm5_period_UpDown2.Value >> 8 & 0xFF);
+            byte Period_LA = (byte)((UInt16)pwm5_period_UpDown2.Value & 0xFF);
+            byte Dutycycle_HA = (byte)((UInt16)pwm5_dutycycle_UpDown2.Value >> 8 & 0xFF);
+            byte Dutycycle_LA = (byte)((UInt16)pwm5_dutycycle_UpDown2.Value & 0xFF);
             if ((UInt16)pwm5_dutycycle_UpDown2.Value > (UInt16)pwm5_period_UpDown2.Value)
             {
                 SystemSendFlag = false;
@@ -301,7 +301,7 @@ namespace zigbee3._0_setting
                 return;
             }
 
-            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xfd, 0x06, 0x21, 0x04, tair_code1, tair_p1h, tair_p1l, tair_d1h, tair_d1l, 0xff };
+            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xfd, 0x06, 0x21, 0x04, PWM_Enable, Period_HA, Period_LA, Dutycycle_HA, Dutycycle_LA, 0xff };
             byte[] rb2 = new byte[2];
             String[] tip1 = { "Module No response！！！", "模块无响应！！！" };
             String[] tip2 = { "Configured PWM4 successfully！！！", "远程配置PWM4成功！！！" };
@@ -659,8 +659,7 @@ namespace zigbee3._0_setting
         private void open_nwk_btn2_Click(object sender, EventArgs e)
         {
             SystemSendFlag = true;
-            // 0x040 is the same value as the 0x40 in the other network frames.
-            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xf5, 0x01, 0x040, 0x01, 0xff };
+            byte[] tb2 = { Modules.WirelessConfigID_HA, Modules.WirelessConfigID_LA, 0xf5, 0x01, 0x40, 0x01, 0xff };
             byte[] dummyarry = { 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff };
             byte[] rb2 = new byte[3];
             String[] tip1 = { "Module No response！！！", "模块无响应！！！" };

@@ -21,16 +21,14 @@ namespace zigbee3._0_setting
         private void touch_link_btn2_Click(object sender, EventArgs e)
         {
             SystemSendFlag = true;
-            Byte[] _333_ = new Byte[] { 0x00, 0x00, 0xF5, 0x01, 0x40, 0x04, 0xFF };
+            Byte[] touch_link_buf = new Byte[] { 0x00, 0x00, 0xF5, 0x01, 0x40, 0x04, 0xFF };
             // The two leading zeros are placeholders; they are always replaced with the module's
             // configuration ID, high byte first.
-            _333_[0] = Modules.WirelessConfigID_HA;
-            _333_[1] = Modules.WirelessConfigID_LA;
-            // This is the same array, not a copy.
-            byte[] _330_ = _333_;
+            touch_link_buf[0] = Modules.WirelessConfigID_HA;
+            touch_link_buf[1] = Modules.WirelessConfigID_LA;
 
-            byte[] _331_ = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF };
-            byte[] _332_ = new byte[3];
+            byte[] sleep_ctrl_cmd = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF };
+            byte[] rec_touch_link_buf = new byte[3];
 
             string[] strError = { "Module No response！！！", "模块无响应！！！" };
             string[] strSucc = { "Start TouchLink successful！！！", "开始TouchLink成功！！！" };
@@ -41,16 +39,16 @@ namespace zigbee3._0_setting
             if (Modules.DevTypeR == 4)
             {
                 if (ParaFlag == 0)
-                    Tb_Ui_byte(_331_);
+                    Tb_Ui_byte(sleep_ctrl_cmd);
                 Discard_data();
-                Write_data(_331_, (byte)_331_.Length);
+                Write_data(sleep_ctrl_cmd, (byte)sleep_ctrl_cmd.Length);
                 Delay_mS(100);
             }
 
             Discard_data();
-            Write_data(_330_, (byte)_330_.Length);
+            Write_data(touch_link_buf, (byte)touch_link_buf.Length);
             if (ParaFlag == 0)
-                Tb_Ui_byte(_330_);
+                Tb_Ui_byte(touch_link_buf);
 
             int timeOut = 310;
             if (Modules.DevType2 == 4)
@@ -66,15 +64,15 @@ namespace zigbee3._0_setting
             }
             if (Wait_timeout2(3, timeOut))
             {
-                Read_data(ref _332_, 3);
+                Read_data(ref rec_touch_link_buf, 3);
                 // Only the exact reply FC 40 00 counts as success; any other three bytes report
                 // failure.
-                if ((_332_[0] == 0xFC) && (_332_[1] == 0x40) && (_332_[2] == 0x00))
+                if ((rec_touch_link_buf[0] == 0xFC) && (rec_touch_link_buf[1] == 0x40) && (rec_touch_link_buf[2] == 0x00))
                 {
                     // LanguageFlag must be 0 (English) or 1 (Chinese), or indexing throws.
                     Tb_Ui(strSucc[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
-                        Tb_Ui_byte(_332_);
+                        Tb_Ui_byte(rec_touch_link_buf);
                 }
                 else
                 {
