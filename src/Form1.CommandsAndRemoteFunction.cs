@@ -26,11 +26,11 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(reset_bytes);
                 }
                 Discard_data();
-                Write_data(reset_bytes, (byte)(reset_bytes.Length));
+                Write_data(reset_bytes, reset_bytes.Length);
                 Delay_mS(100);
             }
             Discard_data();
-            Write_data(sent_bytes, (byte)(sent_bytes.Length));
+            Write_data(sent_bytes, sent_bytes.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(sent_bytes);
@@ -40,7 +40,7 @@ namespace zigbee3._0_setting
                 Read_data(ref read_bytes, 3);
                 if (read_bytes[0] == 0XFC && read_bytes[1] == 0X40 && read_bytes[2] == 0)
                 {
-                    Tb_Ui(string2[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string2[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(read_bytes);
@@ -48,12 +48,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(string3[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string3[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+                Tb_Ui(string1[Modules.LanguageFlag]);
             }
             Delay_mS(50);
             SystemSendFlag = false;
@@ -73,7 +73,7 @@ namespace zigbee3._0_setting
         }
         void auto_read_funcpara_btn_Click(object sender, EventArgs e)
         {
-            if (auto_read_funcpara_btn.Text == Modules.auto_read_funcpara_btn_Text[(int)Modules.LanguageFlag])
+            if (auto_read_funcpara_btn.Text == Modules.auto_read_funcpara_btn_Text[Modules.LanguageFlag])
             {
 
                 int time_value = 0;
@@ -95,15 +95,15 @@ namespace zigbee3._0_setting
                     para_error();
                     return;
                 }
-                auto_read_funcpara_btn.Text = Modules.auto_read_funcpara_btn_Text2[(int)Modules.LanguageFlag];
+                auto_read_funcpara_btn.Text = Modules.auto_read_funcpara_btn_Text2[Modules.LanguageFlag];
                 auto_read_textBox.Enabled = false;
                 timer7.Interval = time_value;
                 timer7.Enabled = true;
             }
-            else if (auto_read_funcpara_btn.Text == Modules.auto_read_funcpara_btn_Text2[(int)Modules.LanguageFlag])
+            else if (auto_read_funcpara_btn.Text == Modules.auto_read_funcpara_btn_Text2[Modules.LanguageFlag])
             {
                 auto_read_textBox.Enabled = true;
-                auto_read_funcpara_btn.Text = Modules.auto_read_funcpara_btn_Text[(int)Modules.LanguageFlag];
+                auto_read_funcpara_btn.Text = Modules.auto_read_funcpara_btn_Text[Modules.LanguageFlag];
                 timer7.Enabled = false;
             }
         }
@@ -170,11 +170,11 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(reset_bytes);
                 }
                 Discard_data();
-                Write_data(reset_bytes, (byte)(reset_bytes.Length));
+                Write_data(reset_bytes, reset_bytes.Length);
                 Delay_mS(100);
             }
             Discard_data();
-            Write_data(send_bytes, (byte)(send_bytes.Length));
+            Write_data(send_bytes, send_bytes.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(send_bytes);
@@ -185,7 +185,7 @@ namespace zigbee3._0_setting
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X12)
                 {
-                    Tb_Ui(string2[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string2[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(read_bytes);
@@ -193,12 +193,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(string3[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string3[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+                Tb_Ui(string1[Modules.LanguageFlag]);
             }
 
             read_para_btn.Enabled = false; preset_btn.Enabled = false; write_para_btn.Enabled = false;
@@ -257,7 +257,7 @@ namespace zigbee3._0_setting
         void auto_read_textBox_Click(object sender, EventArgs e)
         {
             string[] string_array = { "More than 5000 ms！！！", "5000ms以上！！！" };
-            toolTip.Show(string_array[(int)Modules.LanguageFlag], auto_read_textBox);
+            toolTip.Show(string_array[Modules.LanguageFlag], auto_read_textBox);
         }
 
         private void clear_button_Click(object sender, EventArgs e)
@@ -288,14 +288,14 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(reset_bytes);
                 }
                 Discard_data();
-                Write_data(reset_bytes, (byte)(reset_bytes.Length));
+                Write_data(reset_bytes, reset_bytes.Length);
                 Delay_mS(100);
             }
             Modules.DevType = (byte)(ComboBoxValueGet(node_type_comboBox, Modules.node_type_enum_CH) + 1);
             byte[] send_bytes = new byte[] { 0XFD, 0X01, 0X01, 0X00, 0XFF };
             send_bytes[3] = Modules.DevType;
             Discard_data();
-            Write_data(send_bytes, (byte)(send_bytes.Length));
+            Write_data(send_bytes, send_bytes.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(send_bytes);
@@ -305,7 +305,7 @@ namespace zigbee3._0_setting
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X01)
                 {
-                    Tb_Ui(string2[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string2[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(read_bytes);
@@ -313,12 +313,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(string3[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string3[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+                Tb_Ui(string1[Modules.LanguageFlag]);
             }
 
             Delay_mS(50);
@@ -398,7 +398,7 @@ namespace zigbee3._0_setting
             string[] string2 = { "Configured GPIO0 successfully！！！", "远程配置GPIO0成功！！！" };
             string[] string3 = { "Failed to configure GPIO0！！！", "远程配置GPIO0失败！！！" };
             Discard_data();
-            Write_data(send_bytes, (byte)(send_bytes.Length));
+            Write_data(send_bytes, send_bytes.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(send_bytes);
@@ -417,7 +417,7 @@ namespace zigbee3._0_setting
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
                 {
-                    Tb_Ui(string2[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string2[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(read_bytes);
@@ -425,12 +425,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(string3[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string3[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+                Tb_Ui(string1[Modules.LanguageFlag]);
             }
             Delay_mS(50);
             SystemSendFlag = false;
@@ -444,7 +444,7 @@ namespace zigbee3._0_setting
             Modules.WirelessConfigID_HA = (byte)(((UInt16)wireless_config_id_UpDown.Value >> 8) & 0xFF);
             Modules.WirelessConfigID_LA = (byte)((UInt16)wireless_config_id_UpDown.Value & 0xFF);
             string[] string2 = { "Save the read ID successfully！！！", "保存读取ID成功！！！" };
-            Tb_Ui(string2[(int)Modules.LanguageFlag]);
+            Tb_Ui(string2[Modules.LanguageFlag]);
         }
 
         void io2_enter_pictureBox2_Click(object sender, EventArgs e)
@@ -473,7 +473,7 @@ namespace zigbee3._0_setting
             string[] string2 = { "Configured GPIO1 successfully！！！", "远程配置GPIO1成功！！！" };
             string[] string3 = { "Failed to configure GPIO1！！！", "远程配置GPIO1失败！！！" };
             Discard_data();
-            Write_data(send_bytes, (byte)(send_bytes.Length));
+            Write_data(send_bytes, send_bytes.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(send_bytes);
@@ -492,7 +492,7 @@ namespace zigbee3._0_setting
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
                 {
-                    Tb_Ui(string2[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string2[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(read_bytes);
@@ -500,12 +500,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(string3[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string3[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+                Tb_Ui(string1[Modules.LanguageFlag]);
             }
             Delay_mS(50);
             SystemSendFlag = false;
@@ -536,7 +536,7 @@ namespace zigbee3._0_setting
             string[] string2 = { "Configured GPIO2 successfully！！！", "远程配置GPIO2成功！！！" };
             string[] string3 = { "Failed to configure GPIO2！！！", "远程配置GPIO2失败！！！" };
             Discard_data();
-            Write_data(send_bytes, (byte)(send_bytes.Length));
+            Write_data(send_bytes, send_bytes.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(send_bytes);
@@ -555,7 +555,7 @@ namespace zigbee3._0_setting
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
                 {
-                    Tb_Ui(string2[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string2[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(read_bytes);
@@ -563,12 +563,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(string3[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string3[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+                Tb_Ui(string1[Modules.LanguageFlag]);
             }
             Delay_mS(50);
             SystemSendFlag = false;
@@ -599,7 +599,7 @@ namespace zigbee3._0_setting
             string[] string2 = { "Configured GPIO3 successfully！！！", "远程配置GPIO3成功！！！" };
             string[] string3 = { "Failed to configure GPIO3！！！", "远程配置GPIO3失败！！！" };
             Discard_data();
-            Write_data(send_bytes, (byte)(send_bytes.Length));
+            Write_data(send_bytes, send_bytes.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(send_bytes);
@@ -618,7 +618,7 @@ namespace zigbee3._0_setting
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
                 {
-                    Tb_Ui(string2[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string2[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(read_bytes);
@@ -626,12 +626,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(string3[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string3[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+                Tb_Ui(string1[Modules.LanguageFlag]);
             }
             Delay_mS(50);
             SystemSendFlag = false;
@@ -755,7 +755,7 @@ namespace zigbee3._0_setting
             string[] string2 = { "Configured PWM0 successfully！！！", "远程配置PWM0成功！！！" };
             string[] string3 = { "Failed to configure PWM0！！！", "远程配置PWM0失败！！！" };
             Discard_data();
-            Write_data(send_bytes, (byte)(send_bytes.Length));
+            Write_data(send_bytes, send_bytes.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(send_bytes);
@@ -774,7 +774,7 @@ namespace zigbee3._0_setting
                 Read_data(ref read_bytes, 2);
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X21)
                 {
-                    Tb_Ui(string2[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string2[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(read_bytes);
@@ -782,12 +782,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(string3[(int)Modules.LanguageFlag]);
+                    Tb_Ui(string3[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(string1[(int)Modules.LanguageFlag]);
+                Tb_Ui(string1[Modules.LanguageFlag]);
             }
             Delay_mS(100);
             SystemSendFlag = false;

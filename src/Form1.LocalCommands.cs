@@ -98,7 +98,7 @@ namespace zigbee3._0_setting
                 // drops stale input so that an old byte is not read as this reply.
                 Delay_mS(180);
                 Discard_data();
-                Write_data(pwm2_buf, (byte)pwm2_buf.Length);                                                         //发送配置PWM2指令
+                Write_data(pwm2_buf, pwm2_buf.Length);                                                         //发送配置PWM2指令
                 if (ParaFlag == 0)
                 {
                     Tb_Ui_byte(pwm2_buf);
@@ -108,12 +108,12 @@ namespace zigbee3._0_setting
                 {
                     if (RetryTimes-- == 0)
                     {
-                        MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                                 //模块无响应
+                        MessageBox.Show(strArrayNoRespond[Modules.LanguageFlag]);                                 //模块无响应
                         SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                                                //配置失败，清空发送缓冲区
-                    Write_data(clear_cache_buf, (byte)clear_cache_buf.Length);
+                    Write_data(clear_cache_buf, clear_cache_buf.Length);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(clear_cache_buf);
@@ -126,7 +126,7 @@ namespace zigbee3._0_setting
                     // counts as failure and is not retried.
                     if ((rec_pwm2_buf[0] == 0xfa) && (rec_pwm2_buf[1] == 0x21))                                         //配置PWM成功
                     {
-                        Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                         if (ParaFlag == 0)
                         {
                             Tb_Ui_byte(rec_pwm2_buf);
@@ -134,7 +134,7 @@ namespace zigbee3._0_setting
                     }
                     else                                                                                        //配置PWM失败
                     {
-                        Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                        Tb_Ui(sArrayError[Modules.LanguageFlag]);
                     }
                     Delay_mS(100);
                     SystemSendFlag = false;
@@ -212,7 +212,7 @@ namespace zigbee3._0_setting
             {
                 Delay_mS(180);
                 Discard_data();
-                Write_data(pwm3_buf, (byte)pwm3_buf.Length);                       //发送配置PWM指令
+                Write_data(pwm3_buf, pwm3_buf.Length);                       //发送配置PWM指令
                 if (ParaFlag == 0)
                 {
                     Tb_Ui_byte(pwm3_buf);
@@ -221,12 +221,12 @@ namespace zigbee3._0_setting
                 {
                     if (RetryTimes-- == 0)
                     {
-                        MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                          //模块无响应
+                        MessageBox.Show(strArrayNoRespond[Modules.LanguageFlag]);                          //模块无响应
                         SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                                         //配置失败，清空发送缓冲区
-                    Write_data(clear_cache_buf, (byte)clear_cache_buf.Length);
+                    Write_data(clear_cache_buf, clear_cache_buf.Length);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(clear_cache_buf);
@@ -237,7 +237,7 @@ namespace zigbee3._0_setting
                     Read_data(ref rec_pwm3_buf, 2);
                     if ((rec_pwm3_buf[0] == 0xfa) && (rec_pwm3_buf[1] == 0x21))                                         //配置PWM成功
                     {
-                        Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                         if (ParaFlag == 0)
                         {
                             Tb_Ui_byte(rec_pwm3_buf);
@@ -245,7 +245,7 @@ namespace zigbee3._0_setting
                     }
                     else                                                                                        //配置PWM失败
                     {
-                        Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                        Tb_Ui(sArrayError[Modules.LanguageFlag]);
                     }
                     Delay_mS(100);
                     SystemSendFlag = false;
@@ -323,7 +323,7 @@ namespace zigbee3._0_setting
             {
                 Delay_mS(180);
                 Discard_data();
-                Write_data(pwm4_buf, (byte)pwm4_buf.Length);                         //发送配置PWM指令
+                Write_data(pwm4_buf, pwm4_buf.Length);                         //发送配置PWM指令
                 if (ParaFlag == 0)
                 {
                     Tb_Ui_byte(pwm4_buf);
@@ -332,12 +332,12 @@ namespace zigbee3._0_setting
                 {
                     if (RetryTimes-- == 0)
                     {
-                        MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                           //模块无响应
+                        MessageBox.Show(strArrayNoRespond[Modules.LanguageFlag]);                           //模块无响应
                         SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                          //配置失败，清空发送缓冲区
-                    Write_data(clear_cache_buf, (byte)clear_cache_buf.Length);
+                    Write_data(clear_cache_buf, clear_cache_buf.Length);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(clear_cache_buf);
@@ -348,7 +348,7 @@ namespace zigbee3._0_setting
                     Read_data(ref rec_pwm4_buf, 2);
                     if ((rec_pwm4_buf[0] == 0xfa) && (rec_pwm4_buf[1] == 0x21))                                         //配置PWM成功
                     {
-                        Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                         if (ParaFlag == 0)
                         {
                             Tb_Ui_byte(rec_pwm4_buf);
@@ -356,7 +356,7 @@ namespace zigbee3._0_setting
                     }
                     else                                                  //配置PWM失败
                     {
-                        Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                        Tb_Ui(sArrayError[Modules.LanguageFlag]);
                     }
                     Delay_mS(100);
                     SystemSendFlag = false;
@@ -432,11 +432,11 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 }
                 Discard_data();
-                Write_data(sleep_ctrl_cmd, (byte)sleep_ctrl_cmd.Length);
+                Write_data(sleep_ctrl_cmd, sleep_ctrl_cmd.Length);
                 Delay_mS(100);
             }
             Discard_data();
-            Write_data(reset_buf, (byte)reset_buf.Length);     //发送恢复出厂参数指令
+            Write_data(reset_buf, reset_buf.Length);     //发送恢复出厂参数指令
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(reset_buf);
@@ -448,7 +448,7 @@ namespace zigbee3._0_setting
                 // Success is 0xfa followed by the command byte 0x13.
                 if (rec_reset_buf[0] == 0xfa && rec_reset_buf[1] == 0x13)
                 {
-                    Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                    Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(rec_reset_buf);
@@ -456,14 +456,14 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                    Tb_Ui(sArrayError[Modules.LanguageFlag]);
                 }
             }
             else                                                  //恢复出厂参数指令无响应
             {
                 // Here no response is written to the log through Tb_Ui, not shown in a message
                 // box.
-                Tb_Ui(strArrayNoRespond[(int)Modules.LanguageFlag]);
+                Tb_Ui(strArrayNoRespond[Modules.LanguageFlag]);
             }
 
             Delay_mS(100);
@@ -515,7 +515,7 @@ namespace zigbee3._0_setting
                     byte[] buffer = new byte[strs.Length - 1];
                     for (int i = 0; i < (strs.Length - 1); i++)
                     {
-                        buffer[i] = Convert.ToByte(strs[i], 0x10);
+                        buffer[i] = Convert.ToByte(strs[i], 16);
                     }
                     Write_data(buffer, buffer.Length);
                 }
@@ -572,7 +572,7 @@ namespace zigbee3._0_setting
                 byte[] buffer = new byte[strs.Length - 1];
                 for (int i = 0; i < (strs.Length - 1); i++)
                 {
-                    buffer[i] = Convert.ToByte(strs[i], 0x10);
+                    buffer[i] = Convert.ToByte(strs[i], 16);
                 }
                 Write_data(buffer, buffer.Length);
             }
@@ -588,17 +588,17 @@ namespace zigbee3._0_setting
         /// </summary>
         private void para_empty()       //参数为空错误显示
         {
-            MessageBox.Show(Modules.para_empty_Text[(int)Modules.LanguageFlag]);
+            MessageBox.Show(Modules.para_empty_Text[Modules.LanguageFlag]);
         }
 
         private void para_error()       //参数错误显示
         {
-            MessageBox.Show(Modules.para_error_Text[(int)Modules.LanguageFlag]);
+            MessageBox.Show(Modules.para_error_Text[Modules.LanguageFlag]);
         }
 
         private void switch_error()     //开关错误
         {
-            MessageBox.Show(Modules.switch_error_Text[(int)Modules.LanguageFlag]);
+            MessageBox.Show(Modules.switch_error_Text[Modules.LanguageFlag]);
         }
 
         /// <summary>
@@ -657,7 +657,7 @@ namespace zigbee3._0_setting
             {
                 Delay_mS(180);
                 Discard_data();
-                Write_data(gpio0_buf, (byte)gpio0_buf.Length);                        //发送配置GPIOx指令
+                Write_data(gpio0_buf, gpio0_buf.Length);                        //发送配置GPIOx指令
                 if (ParaFlag == 0)
                 {
                     Tb_Ui_byte(gpio0_buf);
@@ -666,12 +666,12 @@ namespace zigbee3._0_setting
                 {
                     if (RetryTimes-- == 0)
                     {
-                        MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                            //模块无响应
+                        MessageBox.Show(strArrayNoRespond[Modules.LanguageFlag]);                            //模块无响应
                         SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                           //配置失败，清空发送缓冲区
-                    Write_data(clear_cache_buf, (byte)clear_cache_buf.Length);
+                    Write_data(clear_cache_buf, clear_cache_buf.Length);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(clear_cache_buf);
@@ -684,7 +684,7 @@ namespace zigbee3._0_setting
                     // failure.
                     if ((rec_gpio0_buf[0] == 0xfa) && (rec_gpio0_buf[1] == 0x20))                                         //配置GPIOx成功
                     {
-                        Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                         if (ParaFlag == 0)
                         {
                             Tb_Ui_byte(rec_gpio0_buf);
@@ -692,7 +692,7 @@ namespace zigbee3._0_setting
                     }
                     else                                                  //配置GPIOx失败
                     {
-                        Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                        Tb_Ui(sArrayError[Modules.LanguageFlag]);
                     }
                     Delay_mS(50);
                     SystemSendFlag = false;
@@ -751,7 +751,7 @@ namespace zigbee3._0_setting
             {
                 Delay_mS(180);
                 Discard_data();
-                Write_data(gpio1_buf, (byte)gpio1_buf.Length);                        //发送配置GPIOx指令
+                Write_data(gpio1_buf, gpio1_buf.Length);                        //发送配置GPIOx指令
                 if (ParaFlag == 0)
                 {
                     Tb_Ui_byte(gpio1_buf);
@@ -760,12 +760,12 @@ namespace zigbee3._0_setting
                 {
                     if (RetryTimes-- == 0)
                     {
-                        MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                                 //模块无响应
+                        MessageBox.Show(strArrayNoRespond[Modules.LanguageFlag]);                                 //模块无响应
                         SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                            //配置失败，清空发送缓冲区
-                    Write_data(clear_cache_buf, (byte)clear_cache_buf.Length);
+                    Write_data(clear_cache_buf, clear_cache_buf.Length);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(clear_cache_buf);
@@ -776,7 +776,7 @@ namespace zigbee3._0_setting
                     Read_data(ref rec_gpio1_buf, 2);
                     if ((rec_gpio1_buf[0] == 0xfa) && (rec_gpio1_buf[1] == 0x20))                                         //配置GPIOx成功
                     {
-                        Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                         if (ParaFlag == 0)
                         {
                             Tb_Ui_byte(rec_gpio1_buf);
@@ -784,7 +784,7 @@ namespace zigbee3._0_setting
                     }
                     else                                                  //配置GPIOx失败
                     {
-                        Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                        Tb_Ui(sArrayError[Modules.LanguageFlag]);
                     }
                     Delay_mS(50);
                     SystemSendFlag = false;
@@ -843,7 +843,7 @@ namespace zigbee3._0_setting
             {
                 Delay_mS(180);
                 Discard_data();
-                Write_data(gpio2_buf, (byte)gpio2_buf.Length);                        //发送配置GPIOx指令
+                Write_data(gpio2_buf, gpio2_buf.Length);                        //发送配置GPIOx指令
                 if (ParaFlag == 0)
                 {
                     Tb_Ui_byte(gpio2_buf);
@@ -852,12 +852,12 @@ namespace zigbee3._0_setting
                 {
                     if (RetryTimes-- == 0)
                     {
-                        MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                                  //模块无响应
+                        MessageBox.Show(strArrayNoRespond[Modules.LanguageFlag]);                                  //模块无响应
                         SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                            //配置失败，清空发送缓冲区
-                    Write_data(clear_cache_buf, (byte)clear_cache_buf.Length);
+                    Write_data(clear_cache_buf, clear_cache_buf.Length);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(clear_cache_buf);
@@ -868,7 +868,7 @@ namespace zigbee3._0_setting
                     Read_data(ref rec_gpio2_buf, 2);
                     if ((rec_gpio2_buf[0] == 0xfa) && (rec_gpio2_buf[1] == 0x20))                                         //配置GPIOx成功
                     {
-                        Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                         if (ParaFlag == 0)
                         {
                             Tb_Ui_byte(rec_gpio2_buf);
@@ -876,7 +876,7 @@ namespace zigbee3._0_setting
                     }
                     else                                                  //配置GPIOx失败
                     {
-                        Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                        Tb_Ui(sArrayError[Modules.LanguageFlag]);
                     }
                     Delay_mS(50);
                     SystemSendFlag = false;
@@ -935,7 +935,7 @@ namespace zigbee3._0_setting
             {
                 Delay_mS(180);
                 Discard_data();
-                Write_data(gpio3_buf, (byte)gpio3_buf.Length);                        //发送配置GPIOx指令
+                Write_data(gpio3_buf, gpio3_buf.Length);                        //发送配置GPIOx指令
                 if (ParaFlag == 0)
                 {
                     Tb_Ui_byte(gpio3_buf);
@@ -944,12 +944,12 @@ namespace zigbee3._0_setting
                 {
                     if (RetryTimes-- == 0)
                     {
-                        MessageBox.Show(strArrayNoRespond[(int)Modules.LanguageFlag]);                                 //模块无响应
+                        MessageBox.Show(strArrayNoRespond[Modules.LanguageFlag]);                                 //模块无响应
                         SystemSendFlag = false;
                         return;
                     }
                     Discard_data();                                                            //配置失败，清空发送缓冲区
-                    Write_data(clear_cache_buf, (byte)clear_cache_buf.Length);
+                    Write_data(clear_cache_buf, clear_cache_buf.Length);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(clear_cache_buf);
@@ -960,7 +960,7 @@ namespace zigbee3._0_setting
                     Read_data(ref rec_gpio3_buf, 2);
                     if ((rec_gpio3_buf[0] == 0xfa) && (rec_gpio3_buf[1] == 0x20))                                         //配置GPIOx成功
                     {
-                        Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                         if (ParaFlag == 0)
                         {
                             Tb_Ui_byte(rec_gpio3_buf);
@@ -968,7 +968,7 @@ namespace zigbee3._0_setting
                     }
                     else                                                 //配置GPIOx失败
                     {
-                        Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                        Tb_Ui(sArrayError[Modules.LanguageFlag]);
                     }
                     Delay_mS(50);
                     SystemSendFlag = false;
@@ -1015,11 +1015,11 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 }
                 Discard_data();
-                Write_data(sleep_ctrl_cmd, (byte)sleep_ctrl_cmd.Length);
+                Write_data(sleep_ctrl_cmd, sleep_ctrl_cmd.Length);
                 Delay_mS(100);
             }
             Discard_data();
-            Write_data(new_nwk_buf, (byte)new_nwk_buf.Length);         //发送新建网络指令
+            Write_data(new_nwk_buf, new_nwk_buf.Length);         //发送新建网络指令
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(new_nwk_buf);
@@ -1032,7 +1032,7 @@ namespace zigbee3._0_setting
                 // Success is exactly 0xfc, 0x40, 0x00. Any other third byte counts as failure.
                 if (rec_new_nwk_buf[0] == 0xfc && rec_new_nwk_buf[1] == 0x40 && rec_new_nwk_buf[2] == 0x00)
                 {
-                    Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                    Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(rec_new_nwk_buf);
@@ -1040,12 +1040,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                    Tb_Ui(sArrayError[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(strArrayNoRespond[(int)Modules.LanguageFlag]);
+                Tb_Ui(strArrayNoRespond[Modules.LanguageFlag]);
             }
             Delay_mS(50);
             this.SystemSendFlag = false;
@@ -1103,11 +1103,11 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 }
                 Discard_data();
-                Write_data(sleep_ctrl_cmd, (byte)sleep_ctrl_cmd.Length);
+                Write_data(sleep_ctrl_cmd, sleep_ctrl_cmd.Length);
                 Delay_mS(100);
             }
             Discard_data();
-            Write_data(open_nwk_buf, (byte)open_nwk_buf.Length);             //发送打开网络指令
+            Write_data(open_nwk_buf, open_nwk_buf.Length);             //发送打开网络指令
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(open_nwk_buf);
@@ -1118,7 +1118,7 @@ namespace zigbee3._0_setting
                 // Success is exactly 0xfc, 0x40, 0x00.
                 if (rec_open_nwk_buf[0] == 0xfc && rec_open_nwk_buf[1] == 0x40 && rec_open_nwk_buf[2] == 0x00)
                 {
-                    Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                    Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(rec_open_nwk_buf);
@@ -1126,12 +1126,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                    Tb_Ui(sArrayError[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(strArrayNoRespond[(int)Modules.LanguageFlag]);
+                Tb_Ui(strArrayNoRespond[Modules.LanguageFlag]);
             }
             Delay_mS(50);
             this.SystemSendFlag = false;
@@ -1171,11 +1171,11 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 }
                 Discard_data();
-                Write_data(sleep_ctrl_cmd, (byte)sleep_ctrl_cmd.Length);
+                Write_data(sleep_ctrl_cmd, sleep_ctrl_cmd.Length);
                 Delay_mS(100);
             }
             Discard_data();
-            Write_data(leave_nwk_buf, (byte)leave_nwk_buf.Length);         //发送离开网络指令
+            Write_data(leave_nwk_buf, leave_nwk_buf.Length);         //发送离开网络指令
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(leave_nwk_buf);
@@ -1186,7 +1186,7 @@ namespace zigbee3._0_setting
                 // Success is exactly 0xfc, 0x40, 0x00.
                 if (rec_leave_nwk_buf[0] == 0xfc && rec_leave_nwk_buf[1] == 0x40 && rec_leave_nwk_buf[2] == 0x00)
                 {
-                    Tb_Ui(strArrayOk[(int)Modules.LanguageFlag]);
+                    Tb_Ui(strArrayOk[Modules.LanguageFlag]);
                     if (ParaFlag == 0)
                     {
                         Tb_Ui_byte(rec_leave_nwk_buf);
@@ -1194,12 +1194,12 @@ namespace zigbee3._0_setting
                 }
                 else
                 {
-                    Tb_Ui(sArrayError[(int)Modules.LanguageFlag]);
+                    Tb_Ui(sArrayError[Modules.LanguageFlag]);
                 }
             }
             else
             {
-                Tb_Ui(strArrayNoRespond[(int)Modules.LanguageFlag]);
+                Tb_Ui(strArrayNoRespond[Modules.LanguageFlag]);
             }
             Delay_mS(50);
             this.SystemSendFlag = false;

@@ -47,7 +47,7 @@ namespace zigbee3._0_setting
                // Every exchange keeps the same order: Discard_data, write the frame, log it, wait,
                // then read exactly two reply bytes.
                Discard_data();
-               Write_data(send_cmd0, (byte)send_cmd0.Length);
+               Write_data(send_cmd0, send_cmd0.Length);
                // Raw sent and received bytes are echoed only when ParaFlag is 0. The success and
                // failure texts are logged either way.
                if (ParaFlag == 0)
@@ -64,7 +64,7 @@ namespace zigbee3._0_setting
                   {
                      // LanguageFlag indexes each two-entry message array: 0 picks the English
                      // text, 1 the Chinese one.
-                     Tb_Ui(strs22[(int)Modules.LanguageFlag]);
+                     Tb_Ui(strs22[Modules.LanguageFlag]);
                      if (ParaFlag == 0)
                      {
                         Tb_Ui_byte(rec_cmd0);
@@ -72,12 +72,12 @@ namespace zigbee3._0_setting
                   }
                   else
                   {
-                     Tb_Ui(strs33[(int)Modules.LanguageFlag]);
+                     Tb_Ui(strs33[Modules.LanguageFlag]);
                   }
                }
                else
                {
-                  Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                  Tb_Ui(strs11[Modules.LanguageFlag]);
                }
                // 50 ms gap between frames. The bar goes 10, 20, 30, 40 for the GPIO pins and 50 to
                // 80 for PWM0 to PWM3.
@@ -101,7 +101,7 @@ namespace zigbee3._0_setting
                   string[] strs22a = new string[2] { "Configured GPIO1 successfully！！！", "配置GPIO1成功！！！" };
                   string[] strs33a = new string[2] { "Failed to configure GPIO1！！！", "配置GPIO1失败！！！" };
                   Discard_data();
-                  Write_data(send_cmd1, (byte)send_cmd1.Length);
+                  Write_data(send_cmd1, send_cmd1.Length);
                   if (ParaFlag == 0)
                   {
                      Tb_Ui_byte(send_cmd1);
@@ -111,7 +111,7 @@ namespace zigbee3._0_setting
                      Read_data(ref rec_cmd1, 2);
                      if (rec_cmd1[0] == 0xfa && rec_cmd1[1] == 0x20)
                      {
-                        Tb_Ui(strs22a[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strs22a[Modules.LanguageFlag]);
                         if (ParaFlag == 0)
                         {
                            Tb_Ui_byte(rec_cmd1);
@@ -119,12 +119,12 @@ namespace zigbee3._0_setting
                      }
                      else
                      {
-                        Tb_Ui(strs33a[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strs33a[Modules.LanguageFlag]);
                      }
                   }
                   else
                   {
-                     Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                     Tb_Ui(strs11[Modules.LanguageFlag]);
                   }
                   Delay_mS(50);
                   Bar_UiRefresh(20);
@@ -143,7 +143,7 @@ namespace zigbee3._0_setting
                      string[] strs22b = new string[2] { "Configured GPIO2 successfully！！！", "配置GPIO2成功！！！" };
                      string[] strs33b = new string[2] { "Failed to configure GPIO2！！！", "配置GPIO2失败！！！" };
                      Discard_data();
-                     Write_data(send_cmd2, (byte)send_cmd2.Length);
+                     Write_data(send_cmd2, send_cmd2.Length);
                      if (ParaFlag == 0)
                      {
                         Tb_Ui_byte(send_cmd2);
@@ -153,7 +153,7 @@ namespace zigbee3._0_setting
                         Read_data(ref rec_cmd2, 2);
                         if (rec_cmd2[0] == 0xfa && rec_cmd2[1] == 0x20)
                         {
-                           Tb_Ui(strs22b[(int)Modules.LanguageFlag]);
+                           Tb_Ui(strs22b[Modules.LanguageFlag]);
                            if (ParaFlag == 0)
                            {
                               Tb_Ui_byte(rec_cmd2);
@@ -161,12 +161,12 @@ namespace zigbee3._0_setting
                         }
                         else
                         {
-                           Tb_Ui(strs33b[(int)Modules.LanguageFlag]);
+                           Tb_Ui(strs33b[Modules.LanguageFlag]);
                         }
                      }
                      else
                      {
-                        Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                        Tb_Ui(strs11[Modules.LanguageFlag]);
                      }
 
                      Delay_mS(50);
@@ -186,7 +186,7 @@ namespace zigbee3._0_setting
                         string[] strs22c = new string[2] { "Configured GPIO3 successfully！！！", "配置GPIO3成功！！！" };
                         string[] strs33c = new string[2] { "Failed to configure GPIO3！！！", "配置GPIO3失败！！！" };
                         Discard_data();
-                        Write_data(send_cmd3, (byte)send_cmd3.Length);
+                        Write_data(send_cmd3, send_cmd3.Length);
                         if (ParaFlag == 0)
                         {
                            Tb_Ui_byte(send_cmd3);
@@ -196,7 +196,7 @@ namespace zigbee3._0_setting
                            Read_data(ref rec_cmd3, 2);
                            if (rec_cmd3[0] == 0xfa && rec_cmd3[1] == 0x20)
                            {
-                              Tb_Ui(strs22c[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs22c[Modules.LanguageFlag]);
                               if (ParaFlag == 0)
                               {
                                  Tb_Ui_byte(rec_cmd3);
@@ -204,12 +204,12 @@ namespace zigbee3._0_setting
                            }
                            else
                            {
-                              Tb_Ui(strs33c[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs33c[Modules.LanguageFlag]);
                            }
                         }
                         else
                         {
-                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                           Tb_Ui(strs11[Modules.LanguageFlag]);
                         }
                         Delay_mS(50);
                         Bar_UiRefresh(40);
@@ -252,7 +252,7 @@ namespace zigbee3._0_setting
                         string[] strs33b1 = new string[2] { "Failed to configure PWM0！！！", "配置PWM0失败！！！" };
 
                         Discard_data();
-                        Write_data(send_pwm1_cmd, (byte)send_pwm1_cmd.Length);
+                        Write_data(send_pwm1_cmd, send_pwm1_cmd.Length);
                         if (ParaFlag == 0)
                         {
                            Tb_Ui_byte(send_pwm1_cmd);
@@ -263,7 +263,7 @@ namespace zigbee3._0_setting
                            // PWM replies are checked against 0x21, not the GPIO command 0x20.
                            if (rec_pwm1_cmd[0] == 0xfa && rec_pwm1_cmd[1] == 0x21)
                            {
-                              Tb_Ui(strs22b1[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs22b1[Modules.LanguageFlag]);
                               if (ParaFlag == 0)
                               {
                                  Tb_Ui_byte(rec_pwm1_cmd);
@@ -271,12 +271,12 @@ namespace zigbee3._0_setting
                            }
                            else
                            {
-                              Tb_Ui(strs33b1[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs33b1[Modules.LanguageFlag]);
                            }
                         }
                         else
                         {
-                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                           Tb_Ui(strs11[Modules.LanguageFlag]);
                         }
                         Delay_mS(50);
                         Bar_UiRefresh(50);
@@ -306,7 +306,7 @@ namespace zigbee3._0_setting
                         string[] strs33b2 = new string[2] { "Failed to configure PWM1！！！", "配置PWM1失败！！！" };
 
                         Discard_data();
-                        Write_data(send_pwm2_cmd, (byte)send_pwm2_cmd.Length);
+                        Write_data(send_pwm2_cmd, send_pwm2_cmd.Length);
                         if (ParaFlag == 0)
                         {
                            Tb_Ui_byte(send_pwm2_cmd);
@@ -316,7 +316,7 @@ namespace zigbee3._0_setting
                            Read_data(ref rec_pwm2_cmd, 2);
                            if (rec_pwm2_cmd[0] == 0xfa && rec_pwm2_cmd[1] == 0x21)
                            {
-                              Tb_Ui(strs22b2[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs22b2[Modules.LanguageFlag]);
                               if (ParaFlag == 0)
                               {
                                  Tb_Ui_byte(rec_pwm2_cmd);
@@ -324,12 +324,12 @@ namespace zigbee3._0_setting
                            }
                            else
                            {
-                              Tb_Ui(strs33b2[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs33b2[Modules.LanguageFlag]);
                            }
                         }
                         else
                         {
-                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                           Tb_Ui(strs11[Modules.LanguageFlag]);
                         }
 
                         Delay_mS(50);
@@ -358,7 +358,7 @@ namespace zigbee3._0_setting
                         string[] strs33b3 = new string[2] { "Failed to configure PWM2！！！", "配置PWM2失败！！！" };
 
                         Discard_data();
-                        Write_data(send_pwm3_cmd, (byte)send_pwm3_cmd.Length);
+                        Write_data(send_pwm3_cmd, send_pwm3_cmd.Length);
                         if (ParaFlag == 0)
                         {
                            Tb_Ui_byte(send_pwm3_cmd);
@@ -368,7 +368,7 @@ namespace zigbee3._0_setting
                            Read_data(ref rec_pwm3_cmd, 2);
                            if (rec_pwm3_cmd[0] == 0xfa && rec_pwm3_cmd[1] == 0x21)
                            {
-                              Tb_Ui(strs22b3[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs22b3[Modules.LanguageFlag]);
                               if (ParaFlag == 0)
                               {
                                  Tb_Ui_byte(rec_pwm3_cmd);
@@ -376,12 +376,12 @@ namespace zigbee3._0_setting
                            }
                            else
                            {
-                              Tb_Ui(strs33b3[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs33b3[Modules.LanguageFlag]);
                            }
                         }
                         else
                         {
-                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                           Tb_Ui(strs11[Modules.LanguageFlag]);
                         }
 
                         Delay_mS(50);
@@ -410,7 +410,7 @@ namespace zigbee3._0_setting
                         string[] strs33b4 = new string[2] { "Failed to configure PWM3！！！", "配置PWM3失败！！！" };
 
                         Discard_data();
-                        Write_data(send_pwm4_cmd, (byte)send_pwm4_cmd.Length);
+                        Write_data(send_pwm4_cmd, send_pwm4_cmd.Length);
                         if (ParaFlag == 0)
                         {
                            Tb_Ui_byte(send_pwm4_cmd);
@@ -420,7 +420,7 @@ namespace zigbee3._0_setting
                            Read_data(ref rec_pwm4_cmd, 2);
                            if (rec_pwm4_cmd[0] == 0xfa && rec_pwm4_cmd[1] == 0x21)
                            {
-                              Tb_Ui(strs22b4[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs22b4[Modules.LanguageFlag]);
                               if (ParaFlag == 0)
                               {
                                  Tb_Ui_byte(rec_pwm4_cmd);
@@ -428,12 +428,12 @@ namespace zigbee3._0_setting
                            }
                            else
                            {
-                              Tb_Ui(strs33b4[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs33b4[Modules.LanguageFlag]);
                            }
                         }
                         else
                         {
-                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                           Tb_Ui(strs11[Modules.LanguageFlag]);
                         }
 
                         Delay_mS(50);
@@ -462,7 +462,7 @@ namespace zigbee3._0_setting
                         string[] strs33b5 = new string[2] { "Failed to configure PWM4！！！", "配置PWM4失败！！！" };
 
                         Discard_data();
-                        Write_data(send_pwm5_cmd, (byte)send_pwm5_cmd.Length);
+                        Write_data(send_pwm5_cmd, send_pwm5_cmd.Length);
                         if (ParaFlag == 0)
                         {
                            Tb_Ui_byte(send_pwm5_cmd);
@@ -472,7 +472,7 @@ namespace zigbee3._0_setting
                            Read_data(ref rec_pwm5_cmd, 2);
                            if (rec_pwm5_cmd[0] == 0xfa && rec_pwm5_cmd[1] == 0x21)
                            {
-                              Tb_Ui(strs22b5[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs22b5[Modules.LanguageFlag]);
                               if (ParaFlag == 0)
                               {
                                  Tb_Ui_byte(rec_pwm5_cmd);
@@ -480,12 +480,12 @@ namespace zigbee3._0_setting
                            }
                            else
                            {
-                              Tb_Ui(strs33b5[(int)Modules.LanguageFlag]);
+                              Tb_Ui(strs33b5[Modules.LanguageFlag]);
                            }
                         }
                         else
                         {
-                           Tb_Ui(strs11[(int)Modules.LanguageFlag]);
+                           Tb_Ui(strs11[Modules.LanguageFlag]);
                         }
 
                         // The last step waits 150 ms instead of 50 and moves the bar from 80 to
@@ -752,7 +752,7 @@ namespace zigbee3._0_setting
                // the step before it.
                Delay_mS(180);
                Discard_data();
-               Write_data(send_pwm0_cmd_down, (byte)send_pwm0_cmd_down.Length);
+               Write_data(send_pwm0_cmd_down, send_pwm0_cmd_down.Length);
                if (ParaFlag == 0)
                {
                   Tb_Ui_byte(send_pwm0_cmd_down);
@@ -763,14 +763,14 @@ namespace zigbee3._0_setting
                   {
                      // The no-response case is reported with a message box, unlike reply results,
                      // which go to the log. The method returns here.
-                     MessageBox.Show(strs1_down[(int)Modules.LanguageFlag]);
+                     MessageBox.Show(strs1_down[Modules.LanguageFlag]);
                      SystemSendFlag = false;
                      return;
                   }
                   else
                   { i2_down--; }
                   Discard_data();
-                  Write_data(send_cmd2_down, (byte)send_cmd2_down.Length);
+                  Write_data(send_cmd2_down, send_cmd2_down.Length);
                   if (ParaFlag == 0)
                   {
                      Tb_Ui_byte(send_cmd2_down);
@@ -783,7 +783,7 @@ namespace zigbee3._0_setting
                   Read_data(ref rec_pwm0_cmd_down, 2);
                   if (rec_pwm0_cmd_down[0] == 0xfa && rec_pwm0_cmd_down[1] == 0x21)
                   {
-                     Tb_Ui(strs2_down[(int)Modules.LanguageFlag]);
+                     Tb_Ui(strs2_down[Modules.LanguageFlag]);
                      if (ParaFlag == 0)
                      {
                         Tb_Ui_byte(rec_pwm0_cmd_down);
@@ -791,7 +791,7 @@ namespace zigbee3._0_setting
                   }
                   else
                   {
-                     Tb_Ui(strs3_down[(int)Modules.LanguageFlag]);
+                     Tb_Ui(strs3_down[Modules.LanguageFlag]);
                   }
                   break;
                }
@@ -853,7 +853,7 @@ namespace zigbee3._0_setting
             {
                Delay_mS(180);
                Discard_data();
-               Write_data(send_pwm1_cmd_down, (byte)send_pwm1_cmd_down.Length);
+               Write_data(send_pwm1_cmd_down, send_pwm1_cmd_down.Length);
                if (ParaFlag == 0)
                {
                   Tb_Ui_byte(send_pwm1_cmd_down);
@@ -862,14 +862,14 @@ namespace zigbee3._0_setting
                {
                   if (i2_down == 0)//已经发送2次
                   {
-                     MessageBox.Show(strs1_down[(int)Modules.LanguageFlag]);
+                     MessageBox.Show(strs1_down[Modules.LanguageFlag]);
                      SystemSendFlag = false;
                      return;
                   }
                   else
                   { i2_down--; }
                   Discard_data();
-                  Write_data(send_cmd2_down, (byte)send_cmd2_down.Length);
+                  Write_data(send_cmd2_down, send_cmd2_down.Length);
                   if (ParaFlag == 0)
                   {
                      Tb_Ui_byte(send_cmd2_down);
@@ -880,7 +880,7 @@ namespace zigbee3._0_setting
                   Read_data(ref rec_pwm1_cmd_down, 2);
                   if (rec_pwm1_cmd_down[0] == 0xfa && rec_pwm1_cmd_down[1] == 0x21)
                   {
-                     Tb_Ui(strs2_down[(int)Modules.LanguageFlag]);
+                     Tb_Ui(strs2_down[Modules.LanguageFlag]);
                      if (ParaFlag == 0)
                      {
                         Tb_Ui_byte(rec_pwm1_cmd_down);
@@ -888,7 +888,7 @@ namespace zigbee3._0_setting
                   }
                   else
                   {
-                     Tb_Ui(strs3_down[(int)Modules.LanguageFlag]);
+                     Tb_Ui(strs3_down[Modules.LanguageFlag]);
                   }
                   break;
                }

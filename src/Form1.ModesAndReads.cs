@@ -40,9 +40,9 @@ namespace zigbee3._0_setting
                 // Pending input is discarded before each write, so leftover bytes are not counted
                 // toward the three-byte reply that Wait_timeout waits for.
                 Discard_data();
-                // The frame length is passed as a byte, so frames must stay at or under 255 bytes.
-                // The same holds for every frame and reply of the module in this class.
-                Write_data(Send_frame1, (byte)Send_frame1.Length);
+                // Reply lengths are passed as a byte, so every reply of the module in this class
+                // stays at or under 255 bytes.
+                Write_data(Send_frame1, Send_frame1.Length);
                 if (Wait_timeout(3))
                 {
                     responded = true;
@@ -57,7 +57,7 @@ namespace zigbee3._0_setting
                     else
                     {
                         Discard_data();
-                        Write_data(Send_Data1, (byte)Send_Data1.Length);
+                        Write_data(Send_Data1, Send_Data1.Length);
                         //第二波，发送reset
                         if (ParaFlag == 0)
                         {
@@ -276,7 +276,7 @@ namespace zigbee3._0_setting
                 // Stale input is cleared first, so the 49 bytes read later all arrive after this
                 // request.
                 Discard_data();
-                Write_data(Send_Data, (byte)Send_Data.Length);
+                Write_data(Send_Data, Send_Data.Length);
 
                 if (ParaFlag == 0)
                 {
@@ -298,7 +298,7 @@ namespace zigbee3._0_setting
                     else
                     {
                         Discard_data();
-                        Write_data(Send_Data_test, (byte)Send_Data_test.Length);
+                        Write_data(Send_Data_test, Send_Data_test.Length);
 
                         //第二波，发送reset
                         if (ParaFlag == 0)
@@ -371,12 +371,12 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(Send_Data_test);
                 }
                 Discard_data();
-                Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                 Delay_mS(100);
             }
 
             Discard_data();
-            Write_data(Send_Data, (byte)Send_Data.Length);
+            Write_data(Send_Data, Send_Data.Length);
 
             if (ParaFlag == 0)
             {
@@ -454,11 +454,11 @@ namespace zigbee3._0_setting
                         Tb_Ui_byte(Send_Data_test);
                     }
                     Discard_data();
-                    Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                    Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                     Delay_mS(100);
                 }
                 Discard_data();
-                Write_data(Send_Data, (byte)Send_Data.Length);
+                Write_data(Send_Data, Send_Data.Length);
                 if (ParaFlag == 0)
                 {
                     Tb_Ui_byte(Send_Data);
@@ -561,7 +561,7 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(Send_Data_test);
                 }
                 Discard_data();
-                Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                 Delay_mS(100);
             }
             // When DevType2 is 0x04 the burst goes out twice before the first request: 100 ms
@@ -573,13 +573,13 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(Send_Data_test);
                 }
                 Discard_data();
-                Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                 Delay_mS(20);
             }
 
 
             Discard_data();
-            Write_data(Send_Data, (byte)Send_Data.Length);
+            Write_data(Send_Data, Send_Data.Length);
 
             int TimeoutTime = 310;
             if (Modules.DevType2 == 0x04)//透传模式没有
@@ -642,12 +642,12 @@ namespace zigbee3._0_setting
                         Tb_Ui_byte(Send_Data_test);
                     }
                     Discard_data();
-                    Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                    Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                     Delay_mS(100);
                 }
                 //发0x20,1
                 Discard_data();
-                Write_data(Send_Data1, (byte)Send_Data1.Length);
+                Write_data(Send_Data1, Send_Data1.Length);
                 if (!Wait_timeout2((byte)Buff.Length, TimeoutTime))
                 {
                     MessageBox.Show(str1[Modules.LanguageFlag]);
@@ -683,12 +683,12 @@ namespace zigbee3._0_setting
                             Tb_Ui_byte(Send_Data_test);
                         }
                         Discard_data();
-                        Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                        Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                         Delay_mS(100);
                     }
                     //发0x20,2
                     Discard_data();
-                    Write_data(Send_Data2, (byte)Send_Data2.Length);
+                    Write_data(Send_Data2, Send_Data2.Length);
                     if (!Wait_timeout2((byte)Buff.Length, TimeoutTime))
                     {
                         MessageBox.Show(str1[Modules.LanguageFlag]);
@@ -723,7 +723,7 @@ namespace zigbee3._0_setting
                                 Tb_Ui_byte(Send_Data_test);
                             }
                             Discard_data();
-                            Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                            Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                             Delay_mS(100);
                         }
                         //继电器4发两次
@@ -734,7 +734,7 @@ namespace zigbee3._0_setting
                                 Tb_Ui_byte(Send_Data_test);
                             }
                             Discard_data();
-                            Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                            Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                             Delay_mS(100);
                         }
                         if (Modules.DevTypeR == 0x04)//透传模式没有
@@ -744,12 +744,12 @@ namespace zigbee3._0_setting
                                 Tb_Ui_byte(Send_Data_test);
                             }
                             Discard_data();
-                            Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                            Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                             Delay_mS(100);
                         }
 
                         Discard_data();
-                        Write_data(Send_Data3, (byte)Send_Data3.Length);
+                        Write_data(Send_Data3, Send_Data3.Length);
                         if (ParaFlag == 0)
                         {
                             Tb_Ui_byte(Send_Data3);
@@ -789,11 +789,11 @@ namespace zigbee3._0_setting
                                     Tb_Ui_byte(Send_Data_test);
                                 }
                                 Discard_data();
-                                Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                 Delay_mS(100);
                             }
                             Discard_data();
-                            Write_data(Send_Data4, (byte)Send_Data4.Length);
+                            Write_data(Send_Data4, Send_Data4.Length);
                             if (ParaFlag == 0)
                             {
                                 Tb_Ui_byte(Send_Data4);
@@ -839,7 +839,7 @@ namespace zigbee3._0_setting
                                         Tb_Ui_byte(Send_Data_test);
                                     }
                                     Discard_data();
-                                    Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                    Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                     Delay_mS(100);
                                 }
                                 //继电器4发两次
@@ -850,11 +850,11 @@ namespace zigbee3._0_setting
                                         Tb_Ui_byte(Send_Data_test);
                                     }
                                     Discard_data();
-                                    Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                    Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                     Delay_mS(100);
                                 }
                                 Discard_data();
-                                Write_data(Send_Data5, (byte)Send_Data5.Length);
+                                Write_data(Send_Data5, Send_Data5.Length);
                                 if (ParaFlag == 0)
                                 {
                                     Tb_Ui_byte(Send_Data5);
@@ -897,11 +897,11 @@ namespace zigbee3._0_setting
                                             Tb_Ui_byte(Send_Data_test);
                                         }
                                         Discard_data();
-                                        Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                        Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                         Delay_mS(100);
                                     }
                                     Discard_data();
-                                    Write_data(Send_Data6, (byte)Send_Data6.Length);
+                                    Write_data(Send_Data6, Send_Data6.Length);
                                     if (ParaFlag == 0)
                                     {
                                         Tb_Ui_byte(Send_Data6);
@@ -944,11 +944,11 @@ namespace zigbee3._0_setting
                                                 Tb_Ui_byte(Send_Data_test);
                                             }
                                             Discard_data();
-                                            Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                            Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                             Delay_mS(100);
                                         }
                                         Discard_data();
-                                        Write_data(Send_Data7, (byte)Send_Data7.Length);
+                                        Write_data(Send_Data7, Send_Data7.Length);
                                         if (ParaFlag == 0)
                                         {
                                             Tb_Ui_byte(Send_Data7);
@@ -991,11 +991,11 @@ namespace zigbee3._0_setting
                                                     Tb_Ui_byte(Send_Data_test);
                                                 }
                                                 Discard_data();
-                                                Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                                Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                                 Delay_mS(100);
                                             }
                                             Discard_data();
-                                            Write_data(Send_Data8, (byte)Send_Data8.Length);
+                                            Write_data(Send_Data8, Send_Data8.Length);
                                             if (ParaFlag == 0)
                                             {
                                                 Tb_Ui_byte(Send_Data8);
@@ -1033,11 +1033,11 @@ namespace zigbee3._0_setting
                                                         Tb_Ui_byte(Send_Data_test);
                                                     }
                                                     Discard_data();
-                                                    Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                                    Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                                     Delay_mS(100);
                                                 }
                                                 Discard_data();
-                                                Write_data(Send_Data9, (byte)Send_Data9.Length);
+                                                Write_data(Send_Data9, Send_Data9.Length);
                                                 if (ParaFlag == 0)
                                                 {
                                                     Tb_Ui_byte(Send_Data9);
@@ -1076,11 +1076,11 @@ namespace zigbee3._0_setting
                                                             Tb_Ui_byte(Send_Data_test);
                                                         }
                                                         Discard_data();
-                                                        Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                                        Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                                         Delay_mS(100);
                                                     }
                                                     Discard_data();
-                                                    Write_data(Send_Data10, (byte)Send_Data10.Length);
+                                                    Write_data(Send_Data10, Send_Data10.Length);
                                                     if (ParaFlag == 0)
                                                     {
                                                         Tb_Ui_byte(Send_Data10);
@@ -1119,11 +1119,11 @@ namespace zigbee3._0_setting
                                                                 Tb_Ui_byte(Send_Data_test);
                                                             }
                                                             Discard_data();
-                                                            Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                                            Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                                             Delay_mS(100);
                                                         }
                                                         Discard_data();
-                                                        Write_data(Send_Data10_1, (byte)Send_Data10_1.Length);
+                                                        Write_data(Send_Data10_1, Send_Data10_1.Length);
                                                         if (ParaFlag == 0)
                                                         {
                                                             Tb_Ui_byte(Send_Data10_1);
@@ -1162,11 +1162,11 @@ namespace zigbee3._0_setting
                                                                     Tb_Ui_byte(Send_Data_test);
                                                                 }
                                                                 Discard_data();
-                                                                Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                                                Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                                                 Delay_mS(100);
                                                             }
                                                             Discard_data();
-                                                            Write_data(Send_Data10_2, (byte)Send_Data10_2.Length);
+                                                            Write_data(Send_Data10_2, Send_Data10_2.Length);
                                                             if (ParaFlag == 0)
                                                             {
                                                                 Tb_Ui_byte(Send_Data10_2);
@@ -1205,11 +1205,11 @@ namespace zigbee3._0_setting
                                                                         Tb_Ui_byte(Send_Data_test);
                                                                     }
                                                                     Discard_data();
-                                                                    Write_data(Send_Data_test, (byte)Send_Data_test.Length);//发序列
+                                                                    Write_data(Send_Data_test, Send_Data_test.Length);//发序列
                                                                     Delay_mS(100);
                                                                 }
                                                                 Discard_data();
-                                                                Write_data(Send_Data10_3, (byte)Send_Data10_3.Length);
+                                                                Write_data(Send_Data10_3, Send_Data10_3.Length);
                                                                 if (ParaFlag == 0)
                                                                 {
                                                                     Tb_Ui_byte(Send_Data10_3);

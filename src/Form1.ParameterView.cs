@@ -42,41 +42,41 @@ namespace zigbee3._0_setting
             if (string.IsNullOrEmpty(pwm1_period_UpDown2.Text)) pwm1_period_UpDown2.Text = pwm1_period_UpDown2.Value.ToString();
             // Two bytes, high byte first: 0x03 and 0xE8 give 1000. The result lies in 0..65535 and
             // must fit the control's Minimum and Maximum, or the Value setter throws.
-            pwm1_period_UpDown2.Value = (Int32)(Buff5[9] << 8 | Buff5[10]);
+            pwm1_period_UpDown2.Value = (Buff5[9] << 8 | Buff5[10]);
             if (string.IsNullOrEmpty(pwm1_dutycycle_UpDown2.Text)) pwm1_dutycycle_UpDown2.Text = pwm1_dutycycle_UpDown2.Value.ToString();
-            pwm1_dutycycle_UpDown2.Value = (Int32)(Buff5[11] << 8 | Buff5[12]);
+            pwm1_dutycycle_UpDown2.Value = (Buff5[11] << 8 | Buff5[12]);
             // pwm2
             if (Buff5[13] == 0) { pwm2_pictureBox2.Image = Properties.Resources.off3; pwm2_dutycycle_UpDown2.Enabled = false; pwm2_period_UpDown2.Enabled = false; }
             else if (Buff5[13] == 255) { pwm2_pictureBox2.Image = Properties.Resources.on3; pwm2_dutycycle_UpDown2.Enabled = true; pwm2_period_UpDown2.Enabled = true; }
             else ParaError();
             if (string.IsNullOrEmpty(pwm2_period_UpDown2.Text)) pwm2_period_UpDown2.Text = pwm2_period_UpDown2.Value.ToString();
-            pwm2_period_UpDown2.Value = (Int32)(Buff5[14] << 8 | Buff5[15]);
+            pwm2_period_UpDown2.Value = (Buff5[14] << 8 | Buff5[15]);
             if (string.IsNullOrEmpty(pwm2_dutycycle_UpDown2.Text)) pwm2_dutycycle_UpDown2.Text = pwm2_dutycycle_UpDown2.Value.ToString();
-            pwm2_dutycycle_UpDown2.Value = (Int32)(Buff5[16] << 8 | Buff5[17]);
+            pwm2_dutycycle_UpDown2.Value = (Buff5[16] << 8 | Buff5[17]);
             // pwm3
             if (Buff5[18] == 0) { pwm3_pictureBox2.Image = Properties.Resources.off3; pwm3_dutycycle_UpDown2.Enabled = false; pwm3_period_UpDown2.Enabled = false; }
             else if (Buff5[18] == 255) { pwm3_pictureBox2.Image = Properties.Resources.on3; pwm3_dutycycle_UpDown2.Enabled = true; pwm3_period_UpDown2.Enabled = true; }
             else ParaError();
             if (string.IsNullOrEmpty(pwm3_period_UpDown2.Text)) pwm3_period_UpDown2.Text = pwm3_period_UpDown2.Value.ToString();
-            pwm3_period_UpDown2.Value = (Int32)(Buff5[19] << 8 | Buff5[20]);
+            pwm3_period_UpDown2.Value = (Buff5[19] << 8 | Buff5[20]);
             if (string.IsNullOrEmpty(pwm3_dutycycle_UpDown2.Text)) pwm3_dutycycle_UpDown2.Text = pwm3_dutycycle_UpDown2.Value.ToString();
-            pwm3_dutycycle_UpDown2.Value = (Int32)(Buff5[21] << 8 | Buff5[22]);
+            pwm3_dutycycle_UpDown2.Value = (Buff5[21] << 8 | Buff5[22]);
             // pwm4
             if (Buff5[23] == 0) { pwm4_pictureBox2.Image = Properties.Resources.off3; pwm4_dutycycle_UpDown2.Enabled = false; pwm4_period_UpDown2.Enabled = false; }
             else if (Buff5[23] == 255) { pwm4_pictureBox2.Image = Properties.Resources.on3; pwm4_dutycycle_UpDown2.Enabled = true; pwm4_period_UpDown2.Enabled = true; }
             else ParaError();
             if (string.IsNullOrEmpty(pwm4_period_UpDown2.Text)) pwm4_period_UpDown2.Text = pwm4_period_UpDown2.Value.ToString();
-            pwm4_period_UpDown2.Value = (Int32)(Buff5[24] << 8 | Buff5[25]);
+            pwm4_period_UpDown2.Value = (Buff5[24] << 8 | Buff5[25]);
             if (string.IsNullOrEmpty(pwm4_dutycycle_UpDown2.Text)) pwm4_dutycycle_UpDown2.Text = pwm4_dutycycle_UpDown2.Value.ToString();
-            pwm4_dutycycle_UpDown2.Value = (Int32)(Buff5[26] << 8 | Buff5[27]);
+            pwm4_dutycycle_UpDown2.Value = (Buff5[26] << 8 | Buff5[27]);
             // pwm5
             if (Buff5[28] == 0) { pwm5_pictureBox2.Image = Properties.Resources.off3; pwm5_dutycycle_UpDown2.Enabled = false; pwm5_period_UpDown2.Enabled = false; }
             else if (Buff5[28] == 255) { pwm5_pictureBox2.Image = Properties.Resources.on3; pwm5_dutycycle_UpDown2.Enabled = true; pwm5_period_UpDown2.Enabled = true; }
             else ParaError();
             if (string.IsNullOrEmpty(pwm5_period_UpDown2.Text)) pwm5_period_UpDown2.Text = pwm5_period_UpDown2.Value.ToString();
-            pwm5_period_UpDown2.Value = (Int32)(Buff5[29] << 8 | Buff5[30]);
+            pwm5_period_UpDown2.Value = (Buff5[29] << 8 | Buff5[30]);
             if (string.IsNullOrEmpty(pwm5_dutycycle_UpDown2.Text)) pwm5_dutycycle_UpDown2.Text = pwm5_dutycycle_UpDown2.Value.ToString();
-            pwm5_dutycycle_UpDown2.Value = (Int32)(Buff5[31] << 8 | Buff5[32]);
+            pwm5_dutycycle_UpDown2.Value = (Buff5[31] << 8 | Buff5[32]);
             // adc1
             for (int i = 0; i < 3301; i++)
             {

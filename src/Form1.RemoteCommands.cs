@@ -62,7 +62,7 @@ namespace zigbee3._0_setting
             // Pending input is dropped first, so the two bytes read below come from this command's
             // reply.
             Discard_data();
-            Write_data(tb2, (byte)tb2.Length);
+            Write_data(tb2, tb2.Length);
             // Sent and received frames are echoed to the log only while ParaFlag is 0.
             if (ParaFlag == 0)
             {
@@ -148,7 +148,7 @@ namespace zigbee3._0_setting
             String[] tip3 = { "Failed to configure PWM2！！！", "远程配置PWM2失败！！！" };
 
             Discard_data();
-            Write_data(tb2, (byte)tb2.Length);
+            Write_data(tb2, tb2.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(tb2);
@@ -228,7 +228,7 @@ namespace zigbee3._0_setting
             String[] tip3 = { "Failed to configure PWM3！！！", "远程配置PWM3失败！！！" };
 
             Discard_data();
-            Write_data(tb2, (byte)tb2.Length);
+            Write_data(tb2, tb2.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(tb2);
@@ -308,7 +308,7 @@ namespace zigbee3._0_setting
             String[] tip3 = { "Failed to configure PWM4！！！", "远程配置PWM4失败！！！" };
 
             Discard_data();
-            Write_data(tb2, (byte)tb2.Length);
+            Write_data(tb2, tb2.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(tb2);
@@ -558,7 +558,7 @@ namespace zigbee3._0_setting
             String[] tip2 = { "Configuring the device type successfully！！！", "远程配置设备类型成功！！！" };
             String[] tip3 = { "Failed to configure device type！！！", "远程配置设备类型失败！！！" };
             Discard_data();
-            Write_data(tb2, (byte)tb2.Length);
+            Write_data(tb2, tb2.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(tb2);
@@ -675,14 +675,14 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(dummyarry);
                 }
                 Discard_data();
-                Write_data(dummyarry, (byte)dummyarry.Length);
+                Write_data(dummyarry, dummyarry.Length);
                 Delay_mS(100);
             }
 
             // This discard drops anything that arrived in answer to the leading 0xff bytes, so it
             // is not read as the command's reply.
             Discard_data();
-            Write_data(tb2, (byte)tb2.Length);
+            Write_data(tb2, tb2.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(tb2);
@@ -765,11 +765,11 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(dummyarry);
                 }
                 Discard_data();
-                Write_data(dummyarry, (byte)dummyarry.Length);
+                Write_data(dummyarry, dummyarry.Length);
                 Delay_mS(100);
             }
             Discard_data();
-            Write_data(tb2, (byte)tb2.Length);
+            Write_data(tb2, tb2.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(tb2);
@@ -825,11 +825,11 @@ namespace zigbee3._0_setting
                     Tb_Ui_byte(dummyarry);
                 }
                 Discard_data();
-                Write_data(dummyarry, (byte)dummyarry.Length);
+                Write_data(dummyarry, dummyarry.Length);
                 Delay_mS(100);
             }
             Discard_data();
-            Write_data(tb2, (byte)tb2.Length);
+            Write_data(tb2, tb2.Length);
             if (ParaFlag == 0)
             {
                 Tb_Ui_byte(tb2);

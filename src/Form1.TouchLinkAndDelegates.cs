@@ -41,12 +41,12 @@ namespace zigbee3._0_setting
                 if (ParaFlag == 0)
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 Discard_data();
-                Write_data(sleep_ctrl_cmd, (byte)sleep_ctrl_cmd.Length);
+                Write_data(sleep_ctrl_cmd, sleep_ctrl_cmd.Length);
                 Delay_mS(100);
             }
 
             Discard_data();
-            Write_data(touch_link_buf, (byte)touch_link_buf.Length);
+            Write_data(touch_link_buf, touch_link_buf.Length);
             if (ParaFlag == 0)
                 Tb_Ui_byte(touch_link_buf);
 
