@@ -21,7 +21,7 @@ namespace zigbee3._0_setting
             string[] string3 = { "Start TouchLink failed！！！", "开始TouchLink失败！！！" };
             if (Modules.DevTypeR == 0X04)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(reset_bytes);
                 }
@@ -31,7 +31,7 @@ namespace zigbee3._0_setting
             }
             Discard_data();
             Write_data(sent_bytes, sent_bytes.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(sent_bytes);
             }
@@ -41,7 +41,7 @@ namespace zigbee3._0_setting
                 if (read_bytes[0] == 0XFC && read_bytes[1] == 0X40 && read_bytes[2] == 0)
                 {
                     Tb_Ui(string2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(read_bytes);
                     }
@@ -165,7 +165,7 @@ namespace zigbee3._0_setting
             string[] string3 = { "Module restart failed！！！", "模块重启失败！！！" };
             if (Modules.DevTypeR == 0X04)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(reset_bytes);
                 }
@@ -175,7 +175,7 @@ namespace zigbee3._0_setting
             }
             Discard_data();
             Write_data(send_bytes, send_bytes.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(send_bytes);
             }
@@ -186,7 +186,7 @@ namespace zigbee3._0_setting
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X12)
                 {
                     Tb_Ui(string2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(read_bytes);
                     }
@@ -271,7 +271,7 @@ namespace zigbee3._0_setting
             node_type_pictureBox.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             Delay_mS(100);
             node_type_pictureBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            if (ConfigStatusFlag == 0)
+            if (ConfigStatusFlag == ConfigStatus.No)
                 return;
             SystemSendFlag = true;
             byte[] read_bytes = new byte[2];
@@ -283,7 +283,7 @@ namespace zigbee3._0_setting
                                             };
             if (Modules.DevTypeR == 0X04)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(reset_bytes);
                 }
@@ -296,7 +296,7 @@ namespace zigbee3._0_setting
             send_bytes[3] = Modules.DevType;
             Discard_data();
             Write_data(send_bytes, send_bytes.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(send_bytes);
             }
@@ -306,7 +306,7 @@ namespace zigbee3._0_setting
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X01)
                 {
                     Tb_Ui(string2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(read_bytes);
                     }
@@ -378,7 +378,7 @@ namespace zigbee3._0_setting
             io1_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             Delay_mS(100);
             io1_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
                 return;
             if (io1_inout_comboBox2.Text == "")
             {
@@ -399,7 +399,7 @@ namespace zigbee3._0_setting
             string[] string3 = { "Failed to configure GPIO0！！！", "远程配置GPIO0失败！！！" };
             Discard_data();
             Write_data(send_bytes, send_bytes.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(send_bytes);
             }
@@ -418,7 +418,7 @@ namespace zigbee3._0_setting
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
                 {
                     Tb_Ui(string2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(read_bytes);
                     }
@@ -453,7 +453,7 @@ namespace zigbee3._0_setting
             io2_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             Delay_mS(100);
             io2_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
                 return;
             if (io2_inout_comboBox2.Text == "")
             {
@@ -474,7 +474,7 @@ namespace zigbee3._0_setting
             string[] string3 = { "Failed to configure GPIO1！！！", "远程配置GPIO1失败！！！" };
             Discard_data();
             Write_data(send_bytes, send_bytes.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(send_bytes);
             }
@@ -493,7 +493,7 @@ namespace zigbee3._0_setting
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
                 {
                     Tb_Ui(string2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(read_bytes);
                     }
@@ -516,7 +516,7 @@ namespace zigbee3._0_setting
             io3_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             Delay_mS(100);
             io3_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
                 return;
             if (io3_inout_comboBox2.Text == "")
             {
@@ -537,7 +537,7 @@ namespace zigbee3._0_setting
             string[] string3 = { "Failed to configure GPIO2！！！", "远程配置GPIO2失败！！！" };
             Discard_data();
             Write_data(send_bytes, send_bytes.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(send_bytes);
             }
@@ -556,7 +556,7 @@ namespace zigbee3._0_setting
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
                 {
                     Tb_Ui(string2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(read_bytes);
                     }
@@ -579,7 +579,7 @@ namespace zigbee3._0_setting
             io4_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             Delay_mS(100);
             io4_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
                 return;
             if (io4_inout_comboBox2.Text == "")
             {
@@ -600,7 +600,7 @@ namespace zigbee3._0_setting
             string[] string3 = { "Failed to configure GPIO3！！！", "远程配置GPIO3失败！！！" };
             Discard_data();
             Write_data(send_bytes, send_bytes.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(send_bytes);
             }
@@ -619,7 +619,7 @@ namespace zigbee3._0_setting
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X20)
                 {
                     Tb_Ui(string2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(read_bytes);
                     }
@@ -720,7 +720,7 @@ namespace zigbee3._0_setting
             pwm1_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             Delay_mS(100);
             pwm1_enter_pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
                 return;
             SystemSendFlag = true;
             byte PWM_Enable = 0;
@@ -756,7 +756,7 @@ namespace zigbee3._0_setting
             string[] string3 = { "Failed to configure PWM0！！！", "远程配置PWM0失败！！！" };
             Discard_data();
             Write_data(send_bytes, send_bytes.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(send_bytes);
             }
@@ -775,7 +775,7 @@ namespace zigbee3._0_setting
                 if (read_bytes[0] == 0XFA && read_bytes[1] == 0X21)
                 {
                     Tb_Ui(string2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(read_bytes);
                     }

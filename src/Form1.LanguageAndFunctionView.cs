@@ -20,7 +20,7 @@ namespace zigbee3._0_setting
             if (Modules.LanguageFlag == 1)
             {
                 // Clearing a ComboBox's items also drops its selection. That is why the shown
-                // values are applied again at the end when ConfigStatusFlag is 1.
+                // values are applied again at the end when ConfigStatusFlag is Yes.
                 baud_rate_comboBox.Items.Clear();
                 // The baud rate list is the same in both languages, so it is reloaded only because
                 // Clear emptied it.
@@ -343,7 +343,7 @@ namespace zigbee3._0_setting
 
             // The lists were rebuilt above, so the selections and values are written again in the
             // new language, but only once the module's settings have been loaded.
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
             {
                 UI_ValueUpdate();
             }

@@ -20,7 +20,7 @@ namespace zigbee3._0_setting
             this.pwm3_enter_pictureBox.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             this.pwm3_enter_pictureBox.BorderStyle = BorderStyle.None;
-            if (this.ConfigStatusFlag == 0)                                                               //无模块或未连接，返回
+            if (this.ConfigStatusFlag == ConfigStatus.No)                                                               //无模块或未连接，返回
             {
                 return;
             }
@@ -99,7 +99,7 @@ namespace zigbee3._0_setting
                 Delay_mS(180);
                 Discard_data();
                 Write_data(pwm2_buf, pwm2_buf.Length);                                                         //发送配置PWM2指令
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(pwm2_buf);
                 }
@@ -114,7 +114,7 @@ namespace zigbee3._0_setting
                     }
                     Discard_data();                                                                                //配置失败，清空发送缓冲区
                     Write_data(clear_cache_buf, clear_cache_buf.Length);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(clear_cache_buf);
                     }
@@ -127,7 +127,7 @@ namespace zigbee3._0_setting
                     if ((rec_pwm2_buf[0] == 0xfa) && (rec_pwm2_buf[1] == 0x21))                                         //配置PWM成功
                     {
                         Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(rec_pwm2_buf);
                         }
@@ -151,7 +151,7 @@ namespace zigbee3._0_setting
             this.pwm4_enter_pictureBox.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             this.pwm4_enter_pictureBox.BorderStyle = BorderStyle.None;
-            if (this.ConfigStatusFlag == 0)                                                                   //无模块或未连接，返回
+            if (this.ConfigStatusFlag == ConfigStatus.No)                                                                   //无模块或未连接，返回
             {
                 return;
             }
@@ -213,7 +213,7 @@ namespace zigbee3._0_setting
                 Delay_mS(180);
                 Discard_data();
                 Write_data(pwm3_buf, pwm3_buf.Length);                       //发送配置PWM指令
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(pwm3_buf);
                 }
@@ -227,7 +227,7 @@ namespace zigbee3._0_setting
                     }
                     Discard_data();                                                                         //配置失败，清空发送缓冲区
                     Write_data(clear_cache_buf, clear_cache_buf.Length);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(clear_cache_buf);
                     }
@@ -238,7 +238,7 @@ namespace zigbee3._0_setting
                     if ((rec_pwm3_buf[0] == 0xfa) && (rec_pwm3_buf[1] == 0x21))                                         //配置PWM成功
                     {
                         Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(rec_pwm3_buf);
                         }
@@ -262,7 +262,7 @@ namespace zigbee3._0_setting
             this.pwm5_enter_pictureBox.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             this.pwm5_enter_pictureBox.BorderStyle = BorderStyle.None;
-            if (this.ConfigStatusFlag == 0)                                                             //无模块或未连接，返回
+            if (this.ConfigStatusFlag == ConfigStatus.No)                                                             //无模块或未连接，返回
             {
                 return;
             }
@@ -324,7 +324,7 @@ namespace zigbee3._0_setting
                 Delay_mS(180);
                 Discard_data();
                 Write_data(pwm4_buf, pwm4_buf.Length);                         //发送配置PWM指令
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(pwm4_buf);
                 }
@@ -338,7 +338,7 @@ namespace zigbee3._0_setting
                     }
                     Discard_data();                                                          //配置失败，清空发送缓冲区
                     Write_data(clear_cache_buf, clear_cache_buf.Length);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(clear_cache_buf);
                     }
@@ -349,7 +349,7 @@ namespace zigbee3._0_setting
                     if ((rec_pwm4_buf[0] == 0xfa) && (rec_pwm4_buf[1] == 0x21))                                         //配置PWM成功
                     {
                         Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(rec_pwm4_buf);
                         }
@@ -427,7 +427,7 @@ namespace zigbee3._0_setting
             // first, followed by Delay_mS(100), before the reset frame.
             if (Modules.DevTypeR == 0x04)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 }
@@ -437,7 +437,7 @@ namespace zigbee3._0_setting
             }
             Discard_data();
             Write_data(reset_buf, reset_buf.Length);     //发送恢复出厂参数指令
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(reset_buf);
             }
@@ -449,7 +449,7 @@ namespace zigbee3._0_setting
                 if (rec_reset_buf[0] == 0xfa && rec_reset_buf[1] == 0x13)
                 {
                     Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rec_reset_buf);
                     }
@@ -610,7 +610,7 @@ namespace zigbee3._0_setting
             this.io1_enter_pictureBox.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             this.io1_enter_pictureBox.BorderStyle = BorderStyle.None;
-            if (this.ConfigStatusFlag == 0)                                                                    //无模块或未连接，返回
+            if (this.ConfigStatusFlag == ConfigStatus.No)                                                                    //无模块或未连接，返回
             {
                 return;
             }
@@ -658,7 +658,7 @@ namespace zigbee3._0_setting
                 Delay_mS(180);
                 Discard_data();
                 Write_data(gpio0_buf, gpio0_buf.Length);                        //发送配置GPIOx指令
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(gpio0_buf);
                 }
@@ -672,7 +672,7 @@ namespace zigbee3._0_setting
                     }
                     Discard_data();                                                           //配置失败，清空发送缓冲区
                     Write_data(clear_cache_buf, clear_cache_buf.Length);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(clear_cache_buf);
                     }
@@ -685,7 +685,7 @@ namespace zigbee3._0_setting
                     if ((rec_gpio0_buf[0] == 0xfa) && (rec_gpio0_buf[1] == 0x20))                                         //配置GPIOx成功
                     {
                         Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(rec_gpio0_buf);
                         }
@@ -709,7 +709,7 @@ namespace zigbee3._0_setting
             this.io2_enter_pictureBox.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             this.io2_enter_pictureBox.BorderStyle = BorderStyle.None;
-            if (this.ConfigStatusFlag == 0)                                                                 //无模块或未连接，返回
+            if (this.ConfigStatusFlag == ConfigStatus.No)                                                                 //无模块或未连接，返回
             {
                 return;
             }
@@ -752,7 +752,7 @@ namespace zigbee3._0_setting
                 Delay_mS(180);
                 Discard_data();
                 Write_data(gpio1_buf, gpio1_buf.Length);                        //发送配置GPIOx指令
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(gpio1_buf);
                 }
@@ -766,7 +766,7 @@ namespace zigbee3._0_setting
                     }
                     Discard_data();                                                            //配置失败，清空发送缓冲区
                     Write_data(clear_cache_buf, clear_cache_buf.Length);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(clear_cache_buf);
                     }
@@ -777,7 +777,7 @@ namespace zigbee3._0_setting
                     if ((rec_gpio1_buf[0] == 0xfa) && (rec_gpio1_buf[1] == 0x20))                                         //配置GPIOx成功
                     {
                         Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(rec_gpio1_buf);
                         }
@@ -801,7 +801,7 @@ namespace zigbee3._0_setting
             this.io3_enter_pictureBox.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             this.io3_enter_pictureBox.BorderStyle = BorderStyle.None;
-            if (this.ConfigStatusFlag == 0)                                                                  //无模块或未连接，返回
+            if (this.ConfigStatusFlag == ConfigStatus.No)                                                                  //无模块或未连接，返回
             {
                 return;
             }
@@ -844,7 +844,7 @@ namespace zigbee3._0_setting
                 Delay_mS(180);
                 Discard_data();
                 Write_data(gpio2_buf, gpio2_buf.Length);                        //发送配置GPIOx指令
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(gpio2_buf);
                 }
@@ -858,7 +858,7 @@ namespace zigbee3._0_setting
                     }
                     Discard_data();                                                            //配置失败，清空发送缓冲区
                     Write_data(clear_cache_buf, clear_cache_buf.Length);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(clear_cache_buf);
                     }
@@ -869,7 +869,7 @@ namespace zigbee3._0_setting
                     if ((rec_gpio2_buf[0] == 0xfa) && (rec_gpio2_buf[1] == 0x20))                                         //配置GPIOx成功
                     {
                         Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(rec_gpio2_buf);
                         }
@@ -893,7 +893,7 @@ namespace zigbee3._0_setting
             this.io4_enter_pictureBox.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             this.io4_enter_pictureBox.BorderStyle = BorderStyle.None;
-            if (this.ConfigStatusFlag == 0)                                                                    //无模块或未连接，返回
+            if (this.ConfigStatusFlag == ConfigStatus.No)                                                                    //无模块或未连接，返回
             {
                 return;
             }
@@ -936,7 +936,7 @@ namespace zigbee3._0_setting
                 Delay_mS(180);
                 Discard_data();
                 Write_data(gpio3_buf, gpio3_buf.Length);                        //发送配置GPIOx指令
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(gpio3_buf);
                 }
@@ -950,7 +950,7 @@ namespace zigbee3._0_setting
                     }
                     Discard_data();                                                            //配置失败，清空发送缓冲区
                     Write_data(clear_cache_buf, clear_cache_buf.Length);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(clear_cache_buf);
                     }
@@ -961,7 +961,7 @@ namespace zigbee3._0_setting
                     if ((rec_gpio3_buf[0] == 0xfa) && (rec_gpio3_buf[1] == 0x20))                                         //配置GPIOx成功
                     {
                         Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(rec_gpio3_buf);
                         }                       
@@ -1010,7 +1010,7 @@ namespace zigbee3._0_setting
             // preset_btn_Click.
             if (Modules.DevTypeR == 0x04)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 }
@@ -1020,7 +1020,7 @@ namespace zigbee3._0_setting
             }
             Discard_data();
             Write_data(new_nwk_buf, new_nwk_buf.Length);         //发送新建网络指令
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(new_nwk_buf);
             }
@@ -1033,7 +1033,7 @@ namespace zigbee3._0_setting
                 if (rec_new_nwk_buf[0] == 0xfc && rec_new_nwk_buf[1] == 0x40 && rec_new_nwk_buf[2] == 0x00)
                 {
                     Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rec_new_nwk_buf);
                     }
@@ -1052,20 +1052,20 @@ namespace zigbee3._0_setting
         }
 
         /// <summary>
-        /// Toggles whether raw frames are echoed to the log; ParaFlag 0 means they are. The state
-        /// is keyed on the exact button text, so any other text leaves both unchanged.
+        /// Toggles whether raw frames are echoed to the log; ParaFlag ShowPara means they are. The
+        /// state is keyed on the exact button text, so any other text leaves both unchanged.
         /// </summary>
         private void para_set_btn_Click(object sender, EventArgs e)
         {
             if (this.para_set_btn.Text == "显示指令")
             {
                 this.para_set_btn.Text = "不显示指令";
-                ParaFlag = 0;
+                ParaFlag = ParaMode.ShowPara;
             }
             else if (this.para_set_btn.Text == "不显示指令")
             {
                 this.para_set_btn.Text = "显示指令";
-                ParaFlag = 1;
+                ParaFlag = ParaMode.DoNotShowPara;
             }
         }
 
@@ -1098,7 +1098,7 @@ namespace zigbee3._0_setting
             // The 0xff run is sent first only for DevTypeR 0x04.
             if (Modules.DevTypeR == 0x04)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 }
@@ -1108,7 +1108,7 @@ namespace zigbee3._0_setting
             }
             Discard_data();
             Write_data(open_nwk_buf, open_nwk_buf.Length);             //发送打开网络指令
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(open_nwk_buf);
             }
@@ -1119,7 +1119,7 @@ namespace zigbee3._0_setting
                 if (rec_open_nwk_buf[0] == 0xfc && rec_open_nwk_buf[1] == 0x40 && rec_open_nwk_buf[2] == 0x00)
                 {
                     Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rec_open_nwk_buf);
                     }
@@ -1166,7 +1166,7 @@ namespace zigbee3._0_setting
             // The 0xff run is sent first only for DevTypeR 0x04.
             if (Modules.DevTypeR == 0x04)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 }
@@ -1176,7 +1176,7 @@ namespace zigbee3._0_setting
             }
             Discard_data();
             Write_data(leave_nwk_buf, leave_nwk_buf.Length);         //发送离开网络指令
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(leave_nwk_buf);
             }
@@ -1187,7 +1187,7 @@ namespace zigbee3._0_setting
                 if (rec_leave_nwk_buf[0] == 0xfc && rec_leave_nwk_buf[1] == 0x40 && rec_leave_nwk_buf[2] == 0x00)
                 {
                     Tb_Ui(strArrayOk[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rec_leave_nwk_buf);
                     }

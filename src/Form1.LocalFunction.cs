@@ -48,9 +48,9 @@ namespace zigbee3._0_setting
                // then read exactly two reply bytes.
                Discard_data();
                Write_data(send_cmd0, send_cmd0.Length);
-               // Raw sent and received bytes are echoed only when ParaFlag is 0. The success and
+               // Raw sent and received bytes are echoed only when ParaFlag is ShowPara. The success and
                // failure texts are logged either way.
-               if (ParaFlag == 0)
+               if (ParaFlag == ParaMode.ShowPara)
                {
                   Tb_Ui_byte(send_cmd0);
                }
@@ -65,7 +65,7 @@ namespace zigbee3._0_setting
                      // LanguageFlag indexes each two-entry message array: 0 picks the English
                      // text, 1 the Chinese one.
                      Tb_Ui(strs22[Modules.LanguageFlag]);
-                     if (ParaFlag == 0)
+                     if (ParaFlag == ParaMode.ShowPara)
                      {
                         Tb_Ui_byte(rec_cmd0);
                      }
@@ -102,7 +102,7 @@ namespace zigbee3._0_setting
                   string[] strs33a = new string[2] { "Failed to configure GPIO1！！！", "配置GPIO1失败！！！" };
                   Discard_data();
                   Write_data(send_cmd1, send_cmd1.Length);
-                  if (ParaFlag == 0)
+                  if (ParaFlag == ParaMode.ShowPara)
                   {
                      Tb_Ui_byte(send_cmd1);
                   }
@@ -112,7 +112,7 @@ namespace zigbee3._0_setting
                      if (rec_cmd1[0] == 0xfa && rec_cmd1[1] == 0x20)
                      {
                         Tb_Ui(strs22a[Modules.LanguageFlag]);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                            Tb_Ui_byte(rec_cmd1);
                         }
@@ -144,7 +144,7 @@ namespace zigbee3._0_setting
                      string[] strs33b = new string[2] { "Failed to configure GPIO2！！！", "配置GPIO2失败！！！" };
                      Discard_data();
                      Write_data(send_cmd2, send_cmd2.Length);
-                     if (ParaFlag == 0)
+                     if (ParaFlag == ParaMode.ShowPara)
                      {
                         Tb_Ui_byte(send_cmd2);
                      }
@@ -154,7 +154,7 @@ namespace zigbee3._0_setting
                         if (rec_cmd2[0] == 0xfa && rec_cmd2[1] == 0x20)
                         {
                            Tb_Ui(strs22b[Modules.LanguageFlag]);
-                           if (ParaFlag == 0)
+                           if (ParaFlag == ParaMode.ShowPara)
                            {
                               Tb_Ui_byte(rec_cmd2);
                            }
@@ -187,7 +187,7 @@ namespace zigbee3._0_setting
                         string[] strs33c = new string[2] { "Failed to configure GPIO3！！！", "配置GPIO3失败！！！" };
                         Discard_data();
                         Write_data(send_cmd3, send_cmd3.Length);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                            Tb_Ui_byte(send_cmd3);
                         }
@@ -197,7 +197,7 @@ namespace zigbee3._0_setting
                            if (rec_cmd3[0] == 0xfa && rec_cmd3[1] == 0x20)
                            {
                               Tb_Ui(strs22c[Modules.LanguageFlag]);
-                              if (ParaFlag == 0)
+                              if (ParaFlag == ParaMode.ShowPara)
                               {
                                  Tb_Ui_byte(rec_cmd3);
                               }
@@ -253,7 +253,7 @@ namespace zigbee3._0_setting
 
                         Discard_data();
                         Write_data(send_pwm1_cmd, send_pwm1_cmd.Length);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                            Tb_Ui_byte(send_pwm1_cmd);
                         }
@@ -264,7 +264,7 @@ namespace zigbee3._0_setting
                            if (rec_pwm1_cmd[0] == 0xfa && rec_pwm1_cmd[1] == 0x21)
                            {
                               Tb_Ui(strs22b1[Modules.LanguageFlag]);
-                              if (ParaFlag == 0)
+                              if (ParaFlag == ParaMode.ShowPara)
                               {
                                  Tb_Ui_byte(rec_pwm1_cmd);
                               }
@@ -307,7 +307,7 @@ namespace zigbee3._0_setting
 
                         Discard_data();
                         Write_data(send_pwm2_cmd, send_pwm2_cmd.Length);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                            Tb_Ui_byte(send_pwm2_cmd);
                         }
@@ -317,7 +317,7 @@ namespace zigbee3._0_setting
                            if (rec_pwm2_cmd[0] == 0xfa && rec_pwm2_cmd[1] == 0x21)
                            {
                               Tb_Ui(strs22b2[Modules.LanguageFlag]);
-                              if (ParaFlag == 0)
+                              if (ParaFlag == ParaMode.ShowPara)
                               {
                                  Tb_Ui_byte(rec_pwm2_cmd);
                               }
@@ -359,7 +359,7 @@ namespace zigbee3._0_setting
 
                         Discard_data();
                         Write_data(send_pwm3_cmd, send_pwm3_cmd.Length);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                            Tb_Ui_byte(send_pwm3_cmd);
                         }
@@ -369,7 +369,7 @@ namespace zigbee3._0_setting
                            if (rec_pwm3_cmd[0] == 0xfa && rec_pwm3_cmd[1] == 0x21)
                            {
                               Tb_Ui(strs22b3[Modules.LanguageFlag]);
-                              if (ParaFlag == 0)
+                              if (ParaFlag == ParaMode.ShowPara)
                               {
                                  Tb_Ui_byte(rec_pwm3_cmd);
                               }
@@ -411,7 +411,7 @@ namespace zigbee3._0_setting
 
                         Discard_data();
                         Write_data(send_pwm4_cmd, send_pwm4_cmd.Length);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                            Tb_Ui_byte(send_pwm4_cmd);
                         }
@@ -421,7 +421,7 @@ namespace zigbee3._0_setting
                            if (rec_pwm4_cmd[0] == 0xfa && rec_pwm4_cmd[1] == 0x21)
                            {
                               Tb_Ui(strs22b4[Modules.LanguageFlag]);
-                              if (ParaFlag == 0)
+                              if (ParaFlag == ParaMode.ShowPara)
                               {
                                  Tb_Ui_byte(rec_pwm4_cmd);
                               }
@@ -463,7 +463,7 @@ namespace zigbee3._0_setting
 
                         Discard_data();
                         Write_data(send_pwm5_cmd, send_pwm5_cmd.Length);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                            Tb_Ui_byte(send_pwm5_cmd);
                         }
@@ -473,7 +473,7 @@ namespace zigbee3._0_setting
                            if (rec_pwm5_cmd[0] == 0xfa && rec_pwm5_cmd[1] == 0x21)
                            {
                               Tb_Ui(strs22b5[Modules.LanguageFlag]);
-                              if (ParaFlag == 0)
+                              if (ParaFlag == ParaMode.ShowPara)
                               {
                                  Tb_Ui_byte(rec_pwm5_cmd);
                               }
@@ -693,14 +693,14 @@ namespace zigbee3._0_setting
 
          /// <summary>
          /// Sinks the picture border for 100 ms as press feedback, then sends only PWM0's current
-         /// settings. Nothing is sent while ConfigStatusFlag is 0.
+         /// settings. Nothing is sent while ConfigStatusFlag is No.
          /// </summary>
          private void pwm1_enter_pictureBox_Click(object sender, EventArgs e)
          {
             pwm1_enter_pictureBox.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             pwm1_enter_pictureBox.BorderStyle = BorderStyle.None;
-            if (ConfigStatusFlag == 0)//没有配置成功直接退出
+            if (ConfigStatusFlag == ConfigStatus.No)//没有配置成功直接退出
             {
                return;
             }
@@ -753,7 +753,7 @@ namespace zigbee3._0_setting
                Delay_mS(180);
                Discard_data();
                Write_data(send_pwm0_cmd_down, send_pwm0_cmd_down.Length);
-               if (ParaFlag == 0)
+               if (ParaFlag == ParaMode.ShowPara)
                {
                   Tb_Ui_byte(send_pwm0_cmd_down);
                }
@@ -771,7 +771,7 @@ namespace zigbee3._0_setting
                   { i2_down--; }
                   Discard_data();
                   Write_data(send_cmd2_down, send_cmd2_down.Length);
-                  if (ParaFlag == 0)
+                  if (ParaFlag == ParaMode.ShowPara)
                   {
                      Tb_Ui_byte(send_cmd2_down);
                   }
@@ -784,7 +784,7 @@ namespace zigbee3._0_setting
                   if (rec_pwm0_cmd_down[0] == 0xfa && rec_pwm0_cmd_down[1] == 0x21)
                   {
                      Tb_Ui(strs2_down[Modules.LanguageFlag]);
-                     if (ParaFlag == 0)
+                     if (ParaFlag == ParaMode.ShowPara)
                      {
                         Tb_Ui_byte(rec_pwm0_cmd_down);
                      }
@@ -810,7 +810,7 @@ namespace zigbee3._0_setting
             pwm2_enter_pictureBox.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             pwm2_enter_pictureBox.BorderStyle = BorderStyle.None;
-            if (ConfigStatusFlag == 0)//没有配置成功直接退出
+            if (ConfigStatusFlag == ConfigStatus.No)//没有配置成功直接退出
             {
                return;
             }
@@ -854,7 +854,7 @@ namespace zigbee3._0_setting
                Delay_mS(180);
                Discard_data();
                Write_data(send_pwm1_cmd_down, send_pwm1_cmd_down.Length);
-               if (ParaFlag == 0)
+               if (ParaFlag == ParaMode.ShowPara)
                {
                   Tb_Ui_byte(send_pwm1_cmd_down);
                }
@@ -870,7 +870,7 @@ namespace zigbee3._0_setting
                   { i2_down--; }
                   Discard_data();
                   Write_data(send_cmd2_down, send_cmd2_down.Length);
-                  if (ParaFlag == 0)
+                  if (ParaFlag == ParaMode.ShowPara)
                   {
                      Tb_Ui_byte(send_cmd2_down);
                   }
@@ -881,7 +881,7 @@ namespace zigbee3._0_setting
                   if (rec_pwm1_cmd_down[0] == 0xfa && rec_pwm1_cmd_down[1] == 0x21)
                   {
                      Tb_Ui(strs2_down[Modules.LanguageFlag]);
-                     if (ParaFlag == 0)
+                     if (ParaFlag == ParaMode.ShowPara)
                      {
                         Tb_Ui_byte(rec_pwm1_cmd_down);
                      }

@@ -31,9 +31,9 @@ namespace zigbee3._0_setting
             for (int i = 1; i >= 0; i--)
             {
                 Delay_mS(180);
-                // The raw-traffic echo to the log is shown only when ParaFlag is 0. Sending and
+                // The raw-traffic echo to the log is shown only when ParaFlag is ShowPara. Sending and
                 // reading do not depend on it.
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(Send_frame1);
                 }
@@ -59,7 +59,7 @@ namespace zigbee3._0_setting
                         Discard_data();
                         Write_data(Send_Data1, Send_Data1.Length);
                         //第二波，发送reset
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(Send_Data1);
                         }
@@ -77,9 +77,9 @@ namespace zigbee3._0_setting
                 // content logs the failure, and the state flags and buttons are left unchanged.
                 if (Rec_Data1[0] == 0x7a && Rec_Data1[1] == 0x7d && Rec_Data1[2] == 0x7e)//检查区域数据
                 {
-                    // ConfigStatusFlag = 1 and TransStatusFlag = 0 are set only after the reply
-                    // check passes.
-                    ConfigStatusFlag = 1;
+                    // ConfigStatusFlag = ConfigStatus.Yes and TransStatusFlag = 0 are set only after
+                    // the reply check passes.
+                    ConfigStatusFlag = ConfigStatus.Yes;
                     TransStatusFlag = 0;
 
                     Delay_mS(100);
@@ -91,7 +91,7 @@ namespace zigbee3._0_setting
                     Read_thread.Start();//启动读取线程
 
                     Tb_Ui(str2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(Rec_Data1);
                     }
@@ -141,7 +141,7 @@ namespace zigbee3._0_setting
         {
             // Communication mode: data goes to the module as it is, and the remote handlers act.
             TransStatusFlag = 1;
-            ConfigStatusFlag = 0;
+            ConfigStatusFlag = ConfigStatus.No;
             read_para_btn.Enabled = true;
             preset_btn.Enabled = true;
             restart_btn.Enabled = true;
@@ -278,7 +278,7 @@ namespace zigbee3._0_setting
                 Discard_data();
                 Write_data(Send_Data, Send_Data.Length);
 
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(Send_Data);
                 }
@@ -301,7 +301,7 @@ namespace zigbee3._0_setting
                         Write_data(Send_Data_test, Send_Data_test.Length);
 
                         //第二波，发送reset
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(Send_Data_test);
                         }
@@ -320,7 +320,7 @@ namespace zigbee3._0_setting
                 if (Buff[0] == 0xfb && Buff[1] == 0xfe)
                 {
                     Tb_Ui(str2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(Buff);
                     }
@@ -366,7 +366,7 @@ namespace zigbee3._0_setting
             // a 100 ms pause. Other types get the request alone.
             if (Modules.DevType2 == 0x04)//透传模式没有
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(Send_Data_test);
                 }
@@ -378,7 +378,7 @@ namespace zigbee3._0_setting
             Discard_data();
             Write_data(Send_Data, Send_Data.Length);
 
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(Send_Data);
             }
@@ -404,7 +404,7 @@ namespace zigbee3._0_setting
                 if (Buff[0] == 0xfb && Buff[1] == 0xfe)
                 {
                     Tb_Ui(str2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(Buff);
                     }
@@ -449,7 +449,7 @@ namespace zigbee3._0_setting
                 byte[] Buff = new byte[Groups[k] == 0x21 ? 8 : 5];
                 if (Modules.DevTypeR == 0x04)
                 {
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(Send_Data_test);
                     }
@@ -459,7 +459,7 @@ namespace zigbee3._0_setting
                 }
                 Discard_data();
                 Write_data(Send_Data, Send_Data.Length);
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(Send_Data);
                 }
@@ -476,7 +476,7 @@ namespace zigbee3._0_setting
                     SystemSendFlag = false;
                     return;
                 }
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(Buff);
                 }
@@ -486,7 +486,7 @@ namespace zigbee3._0_setting
                 Delay_mS(50);
             }
             Tb_Ui(str2[Modules.LanguageFlag]);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(Buff4);
             }
@@ -556,7 +556,7 @@ namespace zigbee3._0_setting
 
             if (Modules.DevType2 == 0x04)//透传模式
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(Send_Data_test);
                 }
@@ -568,7 +568,7 @@ namespace zigbee3._0_setting
             // after the first burst, then 20 ms after the second.
             if (Modules.DevType2 == 0x04)//透传模式
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(Send_Data_test);
                 }
@@ -611,7 +611,7 @@ namespace zigbee3._0_setting
 
                 if (Buff[0] == 0xfb)
                 {
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(Buff);
                     }
@@ -637,7 +637,7 @@ namespace zigbee3._0_setting
 
                 if (Modules.DevType2 == 0x04)//透传模式没有
                 {
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(Send_Data_test);
                     }
@@ -658,7 +658,7 @@ namespace zigbee3._0_setting
 
                     if (Buff[0] == 0xfb)
                     {
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(Buff);
                         }
@@ -678,7 +678,7 @@ namespace zigbee3._0_setting
 
                     if (Modules.DevType2 == 0x04)//透传模式没有
                     {
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(Send_Data_test);
                         }
@@ -699,7 +699,7 @@ namespace zigbee3._0_setting
 
                         if (Buff[0] == 0xfb)
                         {
-                            if (ParaFlag == 0)
+                            if (ParaFlag == ParaMode.ShowPara)
                             {
                                 Tb_Ui_byte(Buff);
                             }
@@ -718,7 +718,7 @@ namespace zigbee3._0_setting
                         Delay_mS(50);
                         if (Modules.DevType2 == 0x04)//透传模式没有
                         {
-                            if (ParaFlag == 0)
+                            if (ParaFlag == ParaMode.ShowPara)
                             {
                                 Tb_Ui_byte(Send_Data_test);
                             }
@@ -729,7 +729,7 @@ namespace zigbee3._0_setting
                         //继电器4发两次
                         if (Modules.DevTypeR == 0x04)//透传模式没有
                         {
-                            if (ParaFlag == 0)
+                            if (ParaFlag == ParaMode.ShowPara)
                             {
                                 Tb_Ui_byte(Send_Data_test);
                             }
@@ -739,7 +739,7 @@ namespace zigbee3._0_setting
                         }
                         if (Modules.DevTypeR == 0x04)//透传模式没有
                         {
-                            if (ParaFlag == 0)
+                            if (ParaFlag == ParaMode.ShowPara)
                             {
                                 Tb_Ui_byte(Send_Data_test);
                             }
@@ -750,7 +750,7 @@ namespace zigbee3._0_setting
 
                         Discard_data();
                         Write_data(Send_Data3, Send_Data3.Length);
-                        if (ParaFlag == 0)
+                        if (ParaFlag == ParaMode.ShowPara)
                         {
                             Tb_Ui_byte(Send_Data3);
                         }
@@ -764,7 +764,7 @@ namespace zigbee3._0_setting
 
                             if (Buff[0] == 0xfb)
                             {
-                                if (ParaFlag == 0)
+                                if (ParaFlag == ParaMode.ShowPara)
                                 {
                                     Tb_Ui_byte(Buff);
                                 }
@@ -784,7 +784,7 @@ namespace zigbee3._0_setting
 
                             if (Modules.DevType2 == 0x04)//透传模式没有
                             {
-                                if (ParaFlag == 0)
+                                if (ParaFlag == ParaMode.ShowPara)
                                 {
                                     Tb_Ui_byte(Send_Data_test);
                                 }
@@ -794,7 +794,7 @@ namespace zigbee3._0_setting
                             }
                             Discard_data();
                             Write_data(Send_Data4, Send_Data4.Length);
-                            if (ParaFlag == 0)
+                            if (ParaFlag == ParaMode.ShowPara)
                             {
                                 Tb_Ui_byte(Send_Data4);
                             }
@@ -811,7 +811,7 @@ namespace zigbee3._0_setting
 
                                 if (Buff8[0] == 0xfb)
                                 {
-                                    if (ParaFlag == 0)
+                                    if (ParaFlag == ParaMode.ShowPara)
                                     {
                                         Tb_Ui_byte(Buff8);
                                     }
@@ -834,7 +834,7 @@ namespace zigbee3._0_setting
 
                                 if (Modules.DevType2 == 0x04)//透传模式没有
                                 {
-                                    if (ParaFlag == 0)
+                                    if (ParaFlag == ParaMode.ShowPara)
                                     {
                                         Tb_Ui_byte(Send_Data_test);
                                     }
@@ -845,7 +845,7 @@ namespace zigbee3._0_setting
                                 //继电器4发两次
                                 if (Modules.DevTypeR == 0x04)//透传模式没有
                                 {
-                                    if (ParaFlag == 0)
+                                    if (ParaFlag == ParaMode.ShowPara)
                                     {
                                         Tb_Ui_byte(Send_Data_test);
                                     }
@@ -855,7 +855,7 @@ namespace zigbee3._0_setting
                                 }
                                 Discard_data();
                                 Write_data(Send_Data5, Send_Data5.Length);
-                                if (ParaFlag == 0)
+                                if (ParaFlag == ParaMode.ShowPara)
                                 {
                                     Tb_Ui_byte(Send_Data5);
                                 }
@@ -869,7 +869,7 @@ namespace zigbee3._0_setting
 
                                     if (Buff8[0] == 0xfb)
                                     {
-                                        if (ParaFlag == 0)
+                                        if (ParaFlag == ParaMode.ShowPara)
                                         {
                                             Tb_Ui_byte(Buff8);
                                         }
@@ -892,7 +892,7 @@ namespace zigbee3._0_setting
 
                                     if (Modules.DevType2 == 0x04)//透传模式没有
                                     {
-                                        if (ParaFlag == 0)
+                                        if (ParaFlag == ParaMode.ShowPara)
                                         {
                                             Tb_Ui_byte(Send_Data_test);
                                         }
@@ -902,7 +902,7 @@ namespace zigbee3._0_setting
                                     }
                                     Discard_data();
                                     Write_data(Send_Data6, Send_Data6.Length);
-                                    if (ParaFlag == 0)
+                                    if (ParaFlag == ParaMode.ShowPara)
                                     {
                                         Tb_Ui_byte(Send_Data6);
                                     }
@@ -916,7 +916,7 @@ namespace zigbee3._0_setting
 
                                         if (Buff8[0] == 0xfb)
                                         {
-                                            if (ParaFlag == 0)
+                                            if (ParaFlag == ParaMode.ShowPara)
                                             {
                                                 Tb_Ui_byte(Buff8);
                                             }
@@ -939,7 +939,7 @@ namespace zigbee3._0_setting
 
                                         if (Modules.DevType2 == 0x04)//透传模式没有
                                         {
-                                            if (ParaFlag == 0)
+                                            if (ParaFlag == ParaMode.ShowPara)
                                             {
                                                 Tb_Ui_byte(Send_Data_test);
                                             }
@@ -949,7 +949,7 @@ namespace zigbee3._0_setting
                                         }
                                         Discard_data();
                                         Write_data(Send_Data7, Send_Data7.Length);
-                                        if (ParaFlag == 0)
+                                        if (ParaFlag == ParaMode.ShowPara)
                                         {
                                             Tb_Ui_byte(Send_Data7);
                                         }
@@ -963,7 +963,7 @@ namespace zigbee3._0_setting
 
                                             if (Buff8[0] == 0xfb)
                                             {
-                                                if (ParaFlag == 0)
+                                                if (ParaFlag == ParaMode.ShowPara)
                                                 {
                                                     Tb_Ui_byte(Buff8);
                                                 }
@@ -986,7 +986,7 @@ namespace zigbee3._0_setting
 
                                             if (Modules.DevType2 == 0x04)//透传模式没有
                                             {
-                                                if (ParaFlag == 0)
+                                                if (ParaFlag == ParaMode.ShowPara)
                                                 {
                                                     Tb_Ui_byte(Send_Data_test);
                                                 }
@@ -996,7 +996,7 @@ namespace zigbee3._0_setting
                                             }
                                             Discard_data();
                                             Write_data(Send_Data8, Send_Data8.Length);
-                                            if (ParaFlag == 0)
+                                            if (ParaFlag == ParaMode.ShowPara)
                                             {
                                                 Tb_Ui_byte(Send_Data8);
                                             }
@@ -1028,7 +1028,7 @@ namespace zigbee3._0_setting
 
                                                 if (Modules.DevType2 == 0x04)//透传模式没有
                                                 {
-                                                    if (ParaFlag == 0)
+                                                    if (ParaFlag == ParaMode.ShowPara)
                                                     {
                                                         Tb_Ui_byte(Send_Data_test);
                                                     }
@@ -1038,7 +1038,7 @@ namespace zigbee3._0_setting
                                                 }
                                                 Discard_data();
                                                 Write_data(Send_Data9, Send_Data9.Length);
-                                                if (ParaFlag == 0)
+                                                if (ParaFlag == ParaMode.ShowPara)
                                                 {
                                                     Tb_Ui_byte(Send_Data9);
                                                 }
@@ -1052,7 +1052,7 @@ namespace zigbee3._0_setting
 
                                                     if (Buff[0] == 0xfb)
                                                     {
-                                                        if (ParaFlag == 0)
+                                                        if (ParaFlag == ParaMode.ShowPara)
                                                         {
                                                             Tb_Ui_byte(Buff);
                                                         }
@@ -1071,7 +1071,7 @@ namespace zigbee3._0_setting
 
                                                     if (Modules.DevType2 == 0x04)//透传模式没有
                                                     {
-                                                        if (ParaFlag == 0)
+                                                        if (ParaFlag == ParaMode.ShowPara)
                                                         {
                                                             Tb_Ui_byte(Send_Data_test);
                                                         }
@@ -1081,7 +1081,7 @@ namespace zigbee3._0_setting
                                                     }
                                                     Discard_data();
                                                     Write_data(Send_Data10, Send_Data10.Length);
-                                                    if (ParaFlag == 0)
+                                                    if (ParaFlag == ParaMode.ShowPara)
                                                     {
                                                         Tb_Ui_byte(Send_Data10);
                                                     }
@@ -1095,7 +1095,7 @@ namespace zigbee3._0_setting
 
                                                         if (Buff[0] == 0xfb)
                                                         {
-                                                            if (ParaFlag == 0)
+                                                            if (ParaFlag == ParaMode.ShowPara)
                                                             {
                                                                 Tb_Ui_byte(Buff);
                                                             }
@@ -1114,7 +1114,7 @@ namespace zigbee3._0_setting
 
                                                         if (Modules.DevType2 == 0x04)//透传模式没有
                                                         {
-                                                            if (ParaFlag == 0)
+                                                            if (ParaFlag == ParaMode.ShowPara)
                                                             {
                                                                 Tb_Ui_byte(Send_Data_test);
                                                             }
@@ -1124,7 +1124,7 @@ namespace zigbee3._0_setting
                                                         }
                                                         Discard_data();
                                                         Write_data(Send_Data10_1, Send_Data10_1.Length);
-                                                        if (ParaFlag == 0)
+                                                        if (ParaFlag == ParaMode.ShowPara)
                                                         {
                                                             Tb_Ui_byte(Send_Data10_1);
                                                         }
@@ -1138,7 +1138,7 @@ namespace zigbee3._0_setting
 
                                                             if (Buff[0] == 0xfb)
                                                             {
-                                                                if (ParaFlag == 0)
+                                                                if (ParaFlag == ParaMode.ShowPara)
                                                                 {
                                                                     Tb_Ui_byte(Buff);
                                                                 }
@@ -1157,7 +1157,7 @@ namespace zigbee3._0_setting
 
                                                             if (Modules.DevType2 == 0x04)//透传模式没有
                                                             {
-                                                                if (ParaFlag == 0)
+                                                                if (ParaFlag == ParaMode.ShowPara)
                                                                 {
                                                                     Tb_Ui_byte(Send_Data_test);
                                                                 }
@@ -1167,7 +1167,7 @@ namespace zigbee3._0_setting
                                                             }
                                                             Discard_data();
                                                             Write_data(Send_Data10_2, Send_Data10_2.Length);
-                                                            if (ParaFlag == 0)
+                                                            if (ParaFlag == ParaMode.ShowPara)
                                                             {
                                                                 Tb_Ui_byte(Send_Data10_2);
                                                             }
@@ -1181,7 +1181,7 @@ namespace zigbee3._0_setting
 
                                                                 if (Buff[0] == 0xfb)
                                                                 {
-                                                                    if (ParaFlag == 0)
+                                                                    if (ParaFlag == ParaMode.ShowPara)
                                                                     {
                                                                         Tb_Ui_byte(Buff);
                                                                     }
@@ -1200,7 +1200,7 @@ namespace zigbee3._0_setting
 
                                                                 if (Modules.DevType2 == 0x04)//透传模式没有
                                                                 {
-                                                                    if (ParaFlag == 0)
+                                                                    if (ParaFlag == ParaMode.ShowPara)
                                                                     {
                                                                         Tb_Ui_byte(Send_Data_test);
                                                                     }
@@ -1210,7 +1210,7 @@ namespace zigbee3._0_setting
                                                                 }
                                                                 Discard_data();
                                                                 Write_data(Send_Data10_3, Send_Data10_3.Length);
-                                                                if (ParaFlag == 0)
+                                                                if (ParaFlag == ParaMode.ShowPara)
                                                                 {
                                                                     Tb_Ui_byte(Send_Data10_3);
                                                                 }
@@ -1224,7 +1224,7 @@ namespace zigbee3._0_setting
 
                                                                     if (Buff[0] == 0xfb)
                                                                     {
-                                                                        if (ParaFlag == 0)
+                                                                        if (ParaFlag == ParaMode.ShowPara)
                                                                         {
                                                                             Tb_Ui_byte(Buff);
                                                                         }
@@ -1242,7 +1242,7 @@ namespace zigbee3._0_setting
                                                                     Bar_UiRefresh2(70);
 
                                                                     Tb_Ui(str2[Modules.LanguageFlag]);
-                                                                    if (ParaFlag == 0)
+                                                                    if (ParaFlag == ParaMode.ShowPara)
                                                                     {
                                                                         // This echoes the assembled 43-byte Buff5 rather
                                                                         // than the last reply.

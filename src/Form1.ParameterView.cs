@@ -355,7 +355,7 @@ namespace zigbee3._0_setting
             if (serial_handler.IsOpen)
             {
                 uart_close();
-                ConfigStatusFlag = 0;
+                ConfigStatusFlag = ConfigStatus.No;
                 // The port is checked again after closing. The buttons are locked and the port and
                 // baud lists freed only once it reports closed; otherwise a second close is tried.
                 if (!serial_handler.IsOpen)

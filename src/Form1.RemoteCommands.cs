@@ -18,8 +18,8 @@ namespace zigbee3._0_setting
             Delay_mS(100);
             pwm2_enter_pictureBox2.BorderStyle = BorderStyle.None;
             #region 处理pwm2
-            // While ConfigStatusFlag is 1, the click changes nothing and sends nothing.
-            if (ConfigStatusFlag == 1)
+            // While ConfigStatusFlag is Yes, the click changes nothing and sends nothing.
+            if (ConfigStatusFlag == ConfigStatus.Yes)
             {
                 return;
             }
@@ -63,8 +63,8 @@ namespace zigbee3._0_setting
             // reply.
             Discard_data();
             Write_data(tb2, tb2.Length);
-            // Sent and received frames are echoed to the log only while ParaFlag is 0.
-            if (ParaFlag == 0)
+            // Sent and received frames are echoed to the log only while ParaFlag is ShowPara.
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(tb2);
             }
@@ -86,7 +86,7 @@ namespace zigbee3._0_setting
                 if (rb2[0] == 0xfa && rb2[1] == 0x21)
                 {
                     Tb_Ui(tip2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rb2);
                     }
@@ -115,7 +115,7 @@ namespace zigbee3._0_setting
             Delay_mS(100);
             pwm3_enter_pictureBox2.BorderStyle = BorderStyle.None;
             #region 处理pwm3
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
             {
                 return;
             }
@@ -149,7 +149,7 @@ namespace zigbee3._0_setting
 
             Discard_data();
             Write_data(tb2, tb2.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(tb2);
             }
@@ -167,7 +167,7 @@ namespace zigbee3._0_setting
                 if (rb2[0] == 0xfa && rb2[1] == 0x21)
                 {
                     Tb_Ui(tip2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rb2);
                     }
@@ -195,7 +195,7 @@ namespace zigbee3._0_setting
             Delay_mS(100);
             pwm4_enter_pictureBox2.BorderStyle = BorderStyle.None;
             #region 处理pwm4
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
             {
                 return;
             }
@@ -229,7 +229,7 @@ namespace zigbee3._0_setting
 
             Discard_data();
             Write_data(tb2, tb2.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(tb2);
             }
@@ -247,7 +247,7 @@ namespace zigbee3._0_setting
                 if (rb2[0] == 0xfa && rb2[1] == 0x21)
                 {
                     Tb_Ui(tip2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rb2);
                     }
@@ -275,7 +275,7 @@ namespace zigbee3._0_setting
             Delay_mS(100);
             pwm5_enter_pictureBox2.BorderStyle = BorderStyle.None;
             #region 处理pwm5
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
             {
                 return;
             }
@@ -309,7 +309,7 @@ namespace zigbee3._0_setting
 
             Discard_data();
             Write_data(tb2, tb2.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(tb2);
             }
@@ -327,7 +327,7 @@ namespace zigbee3._0_setting
                 if (rb2[0] == 0xfa && rb2[1] == 0x21)
                 {
                     Tb_Ui(tip2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rb2);
                     }
@@ -541,7 +541,7 @@ namespace zigbee3._0_setting
             node_type_pictureBox2.BorderStyle = BorderStyle.Fixed3D;
             Delay_mS(100);
             node_type_pictureBox2.BorderStyle = BorderStyle.None;
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
             {
                 return;
             }
@@ -559,7 +559,7 @@ namespace zigbee3._0_setting
             String[] tip3 = { "Failed to configure device type！！！", "远程配置设备类型失败！！！" };
             Discard_data();
             Write_data(tb2, tb2.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(tb2);
             }
@@ -578,7 +578,7 @@ namespace zigbee3._0_setting
                 if (rb2[0] == 0xfa && rb2[1] == 0x01)
                 {
                     Tb_Ui(tip2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rb2);
                     }
@@ -670,7 +670,7 @@ namespace zigbee3._0_setting
             // the 100 pause.
             if (Modules.DevTypeR == 4)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(dummyarry);
                 }
@@ -683,7 +683,7 @@ namespace zigbee3._0_setting
             // is not read as the command's reply.
             Discard_data();
             Write_data(tb2, tb2.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(tb2);
             }
@@ -704,7 +704,7 @@ namespace zigbee3._0_setting
                 if (rb2[0] == 0xfc && rb2[1] == 0x40 && rb2[2] == 0x00)
                 {
                     Tb_Ui(tip2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rb2);
                     }
@@ -760,7 +760,7 @@ namespace zigbee3._0_setting
             String[] tip3 = { "New network failed！！！", "新建网络失败！！！" };
             if (Modules.DevTypeR == 4)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(dummyarry);
                 }
@@ -770,7 +770,7 @@ namespace zigbee3._0_setting
             }
             Discard_data();
             Write_data(tb2, tb2.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(tb2);
             }
@@ -788,7 +788,7 @@ namespace zigbee3._0_setting
                 if (rb2[0] == 0xfc && rb2[1] == 0x40 && rb2[2] == 0x00)
                 {
                     Tb_Ui(tip2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rb2);
                     }
@@ -820,7 +820,7 @@ namespace zigbee3._0_setting
             String[] tip3 = { "Failure to leave network！！！", "离开网络失败！！！" };
             if (Modules.DevTypeR == 4)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                 {
                     Tb_Ui_byte(dummyarry);
                 }
@@ -830,7 +830,7 @@ namespace zigbee3._0_setting
             }
             Discard_data();
             Write_data(tb2, tb2.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
             {
                 Tb_Ui_byte(tb2);
             }
@@ -848,7 +848,7 @@ namespace zigbee3._0_setting
                 if (rb2[0] == 0xfc && rb2[1] == 0x40 && rb2[2] == 0x00)
                 {
                     Tb_Ui(tip2[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                     {
                         Tb_Ui_byte(rb2);
                     }

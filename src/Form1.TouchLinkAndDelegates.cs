@@ -38,7 +38,7 @@ namespace zigbee3._0_setting
             // command follows 100 ms later.
             if (Modules.DevTypeR == 4)
             {
-                if (ParaFlag == 0)
+                if (ParaFlag == ParaMode.ShowPara)
                     Tb_Ui_byte(sleep_ctrl_cmd);
                 Discard_data();
                 Write_data(sleep_ctrl_cmd, sleep_ctrl_cmd.Length);
@@ -47,7 +47,7 @@ namespace zigbee3._0_setting
 
             Discard_data();
             Write_data(touch_link_buf, touch_link_buf.Length);
-            if (ParaFlag == 0)
+            if (ParaFlag == ParaMode.ShowPara)
                 Tb_Ui_byte(touch_link_buf);
 
             int timeOut = 310;
@@ -71,7 +71,7 @@ namespace zigbee3._0_setting
                 {
                     // LanguageFlag must be 0 (English) or 1 (Chinese), or indexing throws.
                     Tb_Ui(strSucc[Modules.LanguageFlag]);
-                    if (ParaFlag == 0)
+                    if (ParaFlag == ParaMode.ShowPara)
                         Tb_Ui_byte(rec_touch_link_buf);
                 }
                 else

@@ -32,8 +32,8 @@ namespace zigbee3._0_setting
         private RingBuf RX_fifo = new RingBuf(256);
         private RingBuf TX_fifo = new RingBuf(256);
 
-        private byte ParaFlag = 1;//当前参数表，1为隐藏的参数表，0为当前参数表
-        private byte ConfigStatusFlag = 0;
+        private ParaMode ParaFlag = ParaMode.DoNotShowPara;//当前参数表，1为隐藏的参数表，0为当前参数表
+        private ConfigStatus ConfigStatusFlag = ConfigStatus.No;
         private byte TransStatusFlag = 0;
 
         private bool SystemSendFlag = false;
@@ -467,7 +467,7 @@ namespace zigbee3._0_setting
             Thread newThread = new Thread(() =>
             {
                 this.BeginInvoke(new Action(() => {
-                    if (ConfigStatusFlag == 1)
+                    if (ConfigStatusFlag == ConfigStatus.Yes)
                     {
                         net_msgBox.AppendText("\r\n" + str + "\r\n");
                     }                        
@@ -495,7 +495,7 @@ namespace zigbee3._0_setting
             Thread newThread = new Thread(() =>
             {
                 this.BeginInvoke(new Action(() => {
-                    if (ConfigStatusFlag == 1)
+                    if (ConfigStatusFlag == ConfigStatus.Yes)
                     {
                         net_msgBox.AppendText("\r\n" + st + "\r\n");
 
@@ -514,7 +514,7 @@ namespace zigbee3._0_setting
         /*****更新textbox*****/
         public void UpdateTxtMethod2(string msg)
         {
-            if (ConfigStatusFlag == 1)
+            if (ConfigStatusFlag == ConfigStatus.Yes)
             {
                 net_msgBox.AppendText("\r\n" + msg + "\r\n");
 
