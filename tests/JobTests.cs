@@ -11,7 +11,7 @@ namespace Zigbee.Tests
     public class JobTests
     {
         [Fact]
-        public void Job01_StartShowsSixTabsInChineseWithFilledLists()
+        public void StartShowsSixTabsInChineseWithFilledLists()
         {
             using (Harness h = new Harness(false))
             {
@@ -30,7 +30,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job02_PickAndOpenThenClosePort()
+        public void PickAndOpenThenClosePort()
         {
             using (Harness h = new Harness())
             {
@@ -48,7 +48,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job04_ConfigurationReadsLocalParameters()
+        public void ConfigurationReadsLocalParameters()
         {
             using (Harness h = new Harness())
             {
@@ -69,7 +69,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job03_LanguageButtonSwitchesCaptionsListsAndValues()
+        public void LanguageButtonSwitchesCaptionsListsAndValues()
         {
             using (Harness h = new Harness())
             {
@@ -91,7 +91,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job05_ReadButtonReadsTheShownLocalTab()
+        public void ReadButtonReadsTheShownLocalTab()
         {
             using (Harness h = new Harness())
             {
@@ -121,7 +121,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job05_ReadButtonReadsTheShownRemoteTab()
+        public void ReadButtonReadsTheShownRemoteTab()
         {
             using (Harness h = new Harness())
             {
@@ -158,7 +158,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job06_WriteButtonWritesTheFunctionTab()
+        public void WriteButtonWritesTheFunctionTab()
         {
             using (Harness h = new Harness())
             {
@@ -182,7 +182,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job07_SetOneLocalGpioAndPwm()
+        public void SetOneLocalGpioAndPwm()
         {
             using (Harness h = new Harness())
             {
@@ -210,7 +210,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job08_SetOneRemoteGpioAndPwm()
+        public void SetOneRemoteGpioAndPwm()
         {
             using (Harness h = new Harness())
             {
@@ -234,7 +234,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job09_SetDeviceTypeLocalInEnglishAndRemote()
+        public void SetDeviceTypeLocalInEnglishAndRemote()
         {
             using (Harness h = new Harness())
             {
@@ -255,7 +255,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job10_NetworkCommandsLocalAndRemote()
+        public void NetworkCommandsLocalAndRemote()
         {
             using (Harness h = new Harness())
             {
@@ -293,7 +293,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job11_FactoryResetAndRestartLocalAndRemote()
+        public void FactoryResetAndRestartLocalAndRemote()
         {
             using (Harness h = new Harness())
             {
@@ -322,7 +322,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job12_CommunicationModeSendsAndShowsData()
+        public void CommunicationModeSendsAndShowsData()
         {
             using (Harness h = new Harness())
             {
@@ -359,7 +359,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job13_RawFramesShownOrHidden()
+        public void RawFramesShownOrHidden()
         {
             using (Harness h = new Harness())
             {
@@ -381,7 +381,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job14_AutoRefreshOfFunctionData()
+        public void AutoRefreshOfFunctionData()
         {
             using (Harness h = new Harness())
             {
@@ -411,7 +411,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job15_SavedTargetIdAddressesRemoteFrames()
+        public void SavedTargetIdAddressesRemoteFrames()
         {
             using (Harness h = new Harness())
             {
@@ -439,7 +439,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job16_RemoteSendModeAndBroadcastTab()
+        public void RemoteSendModeAndBroadcastTab()
         {
             using (Harness h = new Harness())
             {
@@ -457,7 +457,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job17_InputFiltersAndTips()
+        public void InputFiltersAndTips()
         {
             using (Harness h = new Harness(false))
             {
@@ -483,7 +483,7 @@ namespace Zigbee.Tests
         }
 
         [Fact]
-        public void Job18_LogoOpensTheMakersPage()
+        public void LogoOpensTheMakersPage()
         {
             // A stand-in browser: xdg-open runs the command that BROWSER names with the address.
             string dir = Path.Combine(Path.GetTempPath(), "zigbee-browser");
