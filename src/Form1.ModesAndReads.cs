@@ -504,7 +504,7 @@ namespace zigbee3._0_setting
             ReadFuncParameterDone2 = false;
             byte[] Buff = new byte[5];
             byte[] Buff8 = new byte[8];
-            // All thirteen requests share the same frame. The first two bytes come from the
+            // All fourteen requests share the same frame. The first two bytes come from the
             // WirelessConfigID pair, and only the group byte (0x20, 0x21, 0x22) and the index byte
             // after it differ. The 0x20 and 0x22 groups use 0x03 where the 0x21 group uses 0x06.
             byte[] Send_Data = {0, 0, 0xfe, 0x03, 0x20, 0x00, 0xff };
@@ -617,7 +617,7 @@ namespace zigbee3._0_setting
                     }
                     // Buff5 collects the replies in a fixed layout, so it must hold at least 43
                     // bytes. The four 0x20 requests fill indices 0 to 7, two bytes each. The five
-                    // 0x21 requests fill 8 to 32, five bytes each. The four 0x22 requests fill 33
+                    // 0x21 requests fill 8 to 32, five bytes each. The five 0x22 requests fill 33
                     // to 42, two bytes each.
                     Buff5[0] = Buff[3];
                     Buff5[1] = Buff[4];
