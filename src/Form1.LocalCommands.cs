@@ -483,39 +483,11 @@ namespace zigbee3._0_setting
                 }
                 else                                                                 //Hex发送
                 {
-                    // Spaces only separate digits. They are removed before the check, so "AB CD"
-                    // and "ABCD" give the same bytes.
-                    string str = send_Box.Text.Replace(" ", "");
-
-                    // HexCheck returns true when it finds a character outside HexSet, so true here
-                    // means the text is rejected.
-                    if (HexCheck(str))
+                    byte[] buffer = HexBytes(send_Box.Text);
+                    if (buffer == null)
                     {
                         para_error();
                         return;
-                    }
-
-                    string str_temp = "";
-                    string str2 = "";
-                    // An odd digit count is padded by inserting a 0 before the last digit, so
-                    // "ABC" becomes "AB0C" and is sent as 0xAB, 0x0C.
-                    if ((str.Length % 2) != 0)
-                    {
-                        str_temp = str.Substring(str.Length - 1, 1);
-                        str2 = str.Substring(0, str.Length - 1);
-                        str = str2 + "0" + str_temp;
-                    }
-                    // The zero-width split breaks after every second character and also at the
-                    // very end, which leaves an empty last element. For "AB0C" it yields "AB",
-                    // "0C", "", and the buffer gets two bytes. Empty text yields one empty element
-                    // and a zero-length buffer.
-                    string[] strs = Regex.Split(str, "(?<=\\G.{2})");
-                    // One slot fewer than the split result, to leave out the trailing empty
-                    // element.
-                    byte[] buffer = new byte[strs.Length - 1];
-                    for (int i = 0; i < (strs.Length - 1); i++)
-                    {
-                        buffer[i] = Convert.ToByte(strs[i], 16);
                     }
                     Write_data(buffer, buffer.Length);
                 }
@@ -529,6 +501,48 @@ namespace zigbee3._0_setting
                 timer6.Interval = time;
                 timer6.Enabled = true;
             }
+        }
+
+        /// <summary>
+        /// The bytes that the hex text stands for, or null where it holds a character that is not
+        /// hex. The send button and auto send both send through it.
+        /// </summary>
+        private byte[] HexBytes(string text)
+        {
+            // Spaces only separate digits. They are removed before the check, so "AB CD"
+            // and "ABCD" give the same bytes.
+            string str = text.Replace(" ", "");
+
+            // HexCheck returns true when it finds a character outside HexSet, so true here
+            // means the text is rejected and there are no bytes.
+            if (HexCheck(str))
+            {
+                return null;
+            }
+
+            string str_temp = "";
+            string str2 = "";
+            // An odd digit count is padded by inserting a 0 before the last digit, so
+            // "ABC" becomes "AB0C" and is sent as 0xAB, 0x0C.
+            if ((str.Length % 2) != 0)
+            {
+                str_temp = str.Substring(str.Length - 1, 1);
+                str2 = str.Substring(0, str.Length - 1);
+                str = str2 + "0" + str_temp;
+            }
+            // The zero-width split breaks after every second character and also at the
+            // very end, which leaves an empty last element. For "AB0C" it yields "AB",
+            // "0C", "", and the buffer gets two bytes. Empty text yields one empty element
+            // and a zero-length buffer.
+            string[] strs = Regex.Split(str, "(?<=\\G.{2})");
+            // One slot fewer than the split result, to leave out the trailing empty
+            // element.
+            byte[] buffer = new byte[strs.Length - 1];
+            for (int i = 0; i < (strs.Length - 1); i++)
+            {
+                buffer[i] = Convert.ToByte(strs[i], 16);
+            }
+            return buffer;
         }
 
         /// <summary>
@@ -553,26 +567,14 @@ namespace zigbee3._0_setting
             }
             else
             {
-                // send_Box is read again on every call, so edits take effect at the next send.
-                string str = send_Box.Text.Replace(" ", "");
-                // Text that is not hex stops the auto send, and an odd digit count is padded as in
-                // send_btn_Click.
-                if (HexCheck(str))
+                // send_Box is read again on every call, so edits take effect at the next send. Text
+                // that is not hex stops the auto send.
+                byte[] buffer = HexBytes(send_Box.Text);
+                if (buffer == null)
                 {
                     auto_send_checkBox.Checked = false;
                     para_error();
                     return;
-                }
-                if ((str.Length % 2) != 0)
-                {
-                    str = str.Insert(str.Length - 1, "0");
-                }
-                string[] strs = Regex.Split(str, "(?<=\\G.{2})");
-                // As in send_btn_Click, the last split element is left out of the buffer.
-                byte[] buffer = new byte[strs.Length - 1];
-                for (int i = 0; i < (strs.Length - 1); i++)
-                {
-                    buffer[i] = Convert.ToByte(strs[i], 16);
                 }
                 Write_data(buffer, buffer.Length);
             }
